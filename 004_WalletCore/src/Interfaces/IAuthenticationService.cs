@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace Wallet.Core.Interfaces
+{
+    public interface IAuthenticationService
+    {
+		Task Authenticate();
+    }
+}

@@ -1,0 +1,9 @@
+using Wallet.Core.Models;
+
+namespace Wallet.Core.Interfaces
+{
+    public interface IFeedbackBuilder
+    {
+        EmailModel Build(string message, UserAttributes currentUser);
+    }
+}

@@ -1,0 +1,9 @@
+using Wallet.Core.Services;
+
+namespace Wallet.Core.Interfaces
+{
+    public interface ITicketDBFactory
+    {
+        TicketDB Create(string path);
+    }
+}

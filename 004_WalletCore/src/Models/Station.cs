@@ -1,0 +1,8 @@
+namespace Wallet.Core.Models
+{
+    public class Station
+    {
+        public string Code { get; set; }
+        public string Name { get; set; }
+    }
+}

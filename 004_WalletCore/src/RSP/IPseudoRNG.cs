@@ -1,0 +1,11 @@
+namespace Wallet.Core.RSP
+{
+    public interface IPseudoRNG
+    {
+        void Init();
+
+        void StirRand(byte[] stir);
+
+        int NextRand();
+    }
+}

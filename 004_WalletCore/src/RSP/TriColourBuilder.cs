@@ -1,0 +1,34 @@
+using System;
+using Wallet.Core.Models;
+
+namespace Wallet.Core.RSP
+{
+    public class TriColourBuilder
+    {
+        private string _reference;
+        private byte[] _seed;
+        public TriColourBuilder()
+        {
+            
+        }
+
+        public TriColourBuilder WithTicket(Ticket ticket)
+        {
+            _reference = ticket.IssuerRef;
+            return this;
+        }
+
+        public TriColourBuilder WithSeed(byte[] seed)
+        {
+            _seed = seed;
+            return this;
+        }
+
+        public int[] Build()
+        {
+            var colours = new ColourGenerator(_reference, _seed);
+            int[] result = colours.GenerateColoursFromDate(DateTime.UtcNow);
+            return result;
+        }
+    }
+}

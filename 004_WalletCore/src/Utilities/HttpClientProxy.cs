@@ -1,0 +1,47 @@
+using System;
+using System.Text;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+using Wallet.Core.Interfaces;
+using Wallet.Core.Models;
+
+namespace Wallet.Core.Utilities
+{
+    public class HttpClientProxy : IHttpClientProxy
+    {
+        private readonly HttpClient _client;
+
+        public HttpClientProxy(HttpClient client)
+        {
+            _client = client;
+            _client.Timeout = TimeSpan.FromSeconds(60);
+        }
+
+        public Task<HttpResponseMessage> GetAsync(Uri uri)
+        {
+            return _client.GetAsync(uri);
+        }
+
+        public Task<HttpResponseMessage> PostAsyncDelay(Uri uri, String input)
+        {
+
+            var content = new StringContent(input);
+            content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
+            var  response = _client.PostAsync(uri, content);
+            return response;
+        }
+
+        public Task<HttpResponseMessage> PostAsyncEmail(Uri uri, EmailModel input)
+        {
+            input.ToString();
+            var content = new StringContent(JsonConvert.SerializeObject(input), Encoding.UTF8, "application/json");
+            this._client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+
+            return _client.PostAsync(uri, content);
+        }
+    }
+
+
+}

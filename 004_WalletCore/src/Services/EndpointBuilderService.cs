@@ -21,7 +21,7 @@ namespace Wallet.Core.Services
             var ub = new UriBuilder(_config.protocol, _config.host, _config.port);
 
             string path = extras.Aggregate(
-                _config.melratorapi, 
+                _config.worldlineapi, 
                 (current, extra) => current + extra + "/");
 
             path = path.Remove(path.Length - 1);
@@ -43,7 +43,7 @@ namespace Wallet.Core.Services
 
             var ub = new UriBuilder(_config.protocol, _config.host, _config.port)
             {
-                Path = $"{_config.melratorapi}{_config.urlGetUserDetails}/",
+                Path = $"{_config.worldlineapi}{_config.urlGetUserDetails}/",
                 Query = $"emailAddress={email}&password={password}",    
             };
             return ub.Uri;

@@ -136,7 +136,7 @@ namespace Wallet.Core.Services
 			try
 			{
 				// delete all users in the database
-				_db.DeleteAll<User>();
+				_db.DeleteAll<UserAttributes>();
 			}
 			catch (Exception)
 			{

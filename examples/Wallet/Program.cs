@@ -1,6 +1,6 @@
 // Runs Wallet.Core's jobs against its server, as the app would. Start TicketApi first and point
 // the wallet at it as its HTTP proxy (see README):
-//   HTTP_PROXY=http://127.0.0.1:5080 dotnet run --project examples/Wallet -- EMAIL PASSWORD PIN DEVICE FEEDBACK
+//   HTTP_PROXY=http://127.0.0.1:5080 dotnet run --project examples/Wallet -- EMAIL PASSWORD PIN DEVICE FEEDBACK DELAY
 using System;
 using System.IO;
 using System.Linq;
@@ -8,8 +8,12 @@ using System.Threading.Tasks;
 using SQLite.Net.Interop;
 using TinyIoC;
 using Wallet.Core;
+using Wallet.Core.Activation;
 using Wallet.Core.Interfaces;
 using Wallet.Core.Models;
+using Wallet.Core.Notifications;
+using Wallet.Core.Utilities;
+using Xamarin.Forms;
 
 namespace WalletExample
 {
@@ -17,12 +21,13 @@ namespace WalletExample
     {
         public static async Task<int> Main(string[] args)
         {
-            if (args.Length < 5)
+            if (args.Length < 6)
             {
-                Console.WriteLine("usage: EMAIL PASSWORD PIN DEVICE FEEDBACK");
+                Console.WriteLine("usage: EMAIL PASSWORD PIN DEVICE FEEDBACK DELAY");
                 return 2;
             }
             string email = args[0], password = args[1], pin = args[2], device = args[3], feedback = args[4];
+            int delayMinutes = int.Parse(args[5]);
 
             var databasePath = Path.Combine(Path.GetTempPath(), "wallet-example.db");
             File.Delete(databasePath);
@@ -65,10 +70,66 @@ namespace WalletExample
             var reply = await container.Resolve<IFeedbackService>().SendEmail(feedback, database.GetUserAttributes(email));
             Console.WriteLine($"Feedback sent, server replied: {reply}");
 
+            await Tickets(email, delayMinutes);
+
             users.RemovePin();
             database.Logout(email);
             Console.WriteLine($"Logged out; PIN set: {users.HasPin()}; logged-in user: {database.GetLoggedInUser() ?? "none"}");
             return 0;
+        }
+
+        private static async Task Tickets(string email, int delayMinutes)
+        {
+            var container = TinyIoCContainer.Current;
+            var repository = container.Resolve<ITicketRepository>();
+            var activation = container.Resolve<IActivationService>();
+            var states = TicketStateManager.Instance;
+
+            // J5 load tickets
+            MessagingCenter.Subscribe<TicketsLoadedNotification>(Notifications, "TicketsLoadedNotification", n => Console.WriteLine("Notification: tickets loaded"));
+            var loaded = await repository.Initialise(email);
+            Console.WriteLine($"Tickets loaded: {loaded}; current: {repository.AnyCurrent}, previous: {repository.AnyPrevious}");
+
+            // J7 state and J15 description of each ticket
+            foreach (var (heading, tickets) in new[] { ("Current", repository.GetCurrentTickets()), ("Previous", repository.GetPreviousTickets()) })
+            {
+                Console.WriteLine($"{heading} tickets:");
+                foreach (var ticket in tickets)
+                {
+                    var state = states.GetState(ticket);
+                    var result = activation.Update(ticket);
+                    Console.WriteLine($"  {ticket.IssuerRef} {ticket.OrigDesc} -> {ticket.DestDesc} {ticket.TravelDateFrom:dd MMM HH:mm} ({ticket.GroupingCount} in group {ticket.GroupId})");
+                    Console.WriteLine($"    state {state}; '{result.ActivationDescription}'; colour {result.Colour}, barcode {result.Barcode}, activatable {result.Activatable}");
+                    Console.WriteLine($"    {string.Join(" | ", new TicketDescriber(ticket))}");
+                }
+            }
+
+            // J8 one monitoring pass
+            Subscribe<ScheduleLocalNotificationForDepartureNotification>();
+            Subscribe<TicketWithin20MinutesOfDepartureNotification>();
+            Subscribe<TicketValidButHasNotBeenActivatedNotification>();
+            Subscribe<TicketHasBeenActivatedNotification>();
+            Subscribe<TicketHasBeenDeactivatedNotification>();
+            Console.WriteLine("Monitoring pass:");
+            states.MonitorEmail(email);
+
+            // J9 Delay Repay
+            var claimable = repository.GetDelayRepayTickets();
+            Console.WriteLine($"Delay Repay tickets: {string.Join(", ", claimable.Select(t => $"{t.IssuerRef} ({t.BookingRef})"))}");
+            if (claimable.Any())
+            {
+                var claim = await container.Resolve<IDelayRepayService>().Submit(claimable.First(), delayMinutes);
+                Console.WriteLine($"Delay Repay claim for {claimable.First().BookingRef}, {delayMinutes} minutes late: success {claim.Success}, reference {claim.Reference}");
+                Console.WriteLine($"Delay Repay tickets now: {repository.GetDelayRepayTickets().Count}");
+            }
+        }
+
+        private static readonly object Notifications = new object();
+
+        private static void Subscribe<T>() where T : Notification
+        {
+            MessagingCenter.Subscribe<T>(Notifications, typeof(T).Name,
+                n => Console.WriteLine($"  Notification: {typeof(T).Name} for {((Ticket)n.Sender).IssuerRef}"));
         }
     }
 }

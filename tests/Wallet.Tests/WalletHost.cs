@@ -38,6 +38,11 @@ namespace Wallet.Tests
             Bootstrapper.Register(new UATConfiguration { databasePath = databasePath }, new SQLitePlatform());
         }
 
+        /// Nothing to do: the first use of WalletHost starts it.
+        public static void Start()
+        {
+        }
+
         public static T Resolve<T>() where T : class
         {
             return TinyIoCContainer.Current.Resolve<T>();

@@ -170,6 +170,7 @@ namespace Wallet.Core.Utilities
 						if (ticket.IsActivated)
 						{
 							ticket.IsActivated = false;
+							database.UpdateTicket(ticket);
 							MessagingCenter.Send(new TicketHasBeenDeactivatedNotification(ticket), nameof(TicketHasBeenDeactivatedNotification));
 						}
 					}

@@ -1,6 +1,6 @@
 // Runs Wallet.Core's jobs against its server, as the app would. Start TicketApi first and point
 // the wallet at it as its HTTP proxy (see README):
-//   HTTP_PROXY=http://127.0.0.1:5080 dotnet run --project examples/Wallet -- EMAIL PASSWORD PIN DEVICE FEEDBACK DELAY
+//   HTTP_PROXY=http://127.0.0.1:5080 dotnet run --project examples/Wallet -- EMAIL PASSWORD PIN DEVICE FEEDBACK DELAY SEARCH PNGFILE
 using System;
 using System.IO;
 using System.Linq;
@@ -9,9 +9,12 @@ using SQLite.Net.Interop;
 using TinyIoC;
 using Wallet.Core;
 using Wallet.Core.Activation;
+using Wallet.Core.DelayRepayCopy;
+using Wallet.Core.HelpContent;
 using Wallet.Core.Interfaces;
 using Wallet.Core.Models;
 using Wallet.Core.Notifications;
+using Wallet.Core.RSP;
 using Wallet.Core.Utilities;
 using Xamarin.Forms;
 
@@ -21,13 +24,14 @@ namespace WalletExample
     {
         public static async Task<int> Main(string[] args)
         {
-            if (args.Length < 6)
+            if (args.Length < 8)
             {
-                Console.WriteLine("usage: EMAIL PASSWORD PIN DEVICE FEEDBACK DELAY");
+                Console.WriteLine("usage: EMAIL PASSWORD PIN DEVICE FEEDBACK DELAY SEARCH PNGFILE");
                 return 2;
             }
             string email = args[0], password = args[1], pin = args[2], device = args[3], feedback = args[4];
             int delayMinutes = int.Parse(args[5]);
+            string search = args[6], pngFile = args[7];
 
             var databasePath = Path.Combine(Path.GetTempPath(), "wallet-example.db");
             File.Delete(databasePath);
@@ -71,6 +75,12 @@ namespace WalletExample
             Console.WriteLine($"Feedback sent, server replied: {reply}");
 
             await Tickets(email, delayMinutes);
+            await Security();
+            await Stations(search);
+            Barcode(pngFile);
+
+            // J16 help content
+            Console.WriteLine($"Help: {string.Join(" / ", HelpArticles.Title)} (Delay Repay copy in {DelayRepayCopy.htmlContent})");
 
             users.RemovePin();
             database.Logout(email);
@@ -122,6 +132,37 @@ namespace WalletExample
                 Console.WriteLine($"Delay Repay claim for {claimable.First().BookingRef}, {delayMinutes} minutes late: success {claim.Success}, reference {claim.Reference}");
                 Console.WriteLine($"Delay Repay tickets now: {repository.GetDelayRepayTickets().Count}");
             }
+        }
+
+        private static async Task Security()
+        {
+            // J11 watermark seeds and J12 security colours
+            var seeds = TinyIoCContainer.Current.Resolve<ISeedService>();
+            Console.WriteLine($"Seeds loaded: {await seeds.Initialise()}");
+            var seed = seeds.GetCurrentSeed();
+            foreach (var ticket in TinyIoCContainer.Current.Resolve<ITicketRepository>().GetCurrentTickets())
+            {
+                var colours = new TriColourBuilder().WithTicket(ticket).WithSeed(seed).Build();
+                Console.WriteLine($"  {ticket.IssuerRef} colours {string.Join(" ", colours.Select(c => $"#{c:x6}"))}");
+            }
+        }
+
+        private static async Task Stations(string search)
+        {
+            // J13 stations
+            var stations = TinyIoCContainer.Current.Resolve<IStationService>();
+            Console.WriteLine($"Stations loaded: {await stations.Initialise()}; {stations.GetStations().Count} stations");
+            Console.WriteLine($"Stations matching '{search}': {string.Join(", ", stations.GetStations(search).Select(s => $"{s.Name} ({s.Code})"))}");
+        }
+
+        private static void Barcode(string pngFile)
+        {
+            // J14 Aztec barcode
+            var ticket = TinyIoCContainer.Current.Resolve<ITicketRepository>().GetTickets().First();
+            var text = string.IsNullOrEmpty(ticket.BarcodeLarge) ? ticket.IssuerRef : ticket.BarcodeLarge;
+            var png = new Shared().GenerateAztecCode(300, 300, text);
+            File.WriteAllBytes(pngFile, png);
+            Console.WriteLine($"Barcode of '{text}': {png.Length} bytes of PNG written to {pngFile}");
         }
 
         private static readonly object Notifications = new object();

@@ -22,7 +22,7 @@ namespace Wallet.Core.Notifications
             _error = aError;
         }
 
-        public ErrorType Error { get; set; }
+        public ErrorType Error { get { return _error; } set { _error = value; } }
 
         private ErrorNotification.ErrorType _error;
     }

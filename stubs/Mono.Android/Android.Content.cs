@@ -1,10 +1,11 @@
 // Stand-in for Xamarin.Android's Android.Content (Mono.Android is not available here).
 using System;
 using System.Collections.Generic;
+using Android.Runtime;
 
 namespace Android.Content
 {
-    public abstract class Context
+    public abstract class Context : Java.Lang.Object
     {
         public virtual Res.Resources Resources { get; } = new Res.Resources();
 
@@ -19,7 +20,7 @@ namespace Android.Content
         }
     }
 
-    public class Intent
+    public class Intent : Java.Lang.Object
     {
         private readonly Dictionary<string, object> _extras = new Dictionary<string, object>();
 
@@ -48,5 +49,39 @@ namespace Android.Content
         {
             return _extras.TryGetValue(name, out var value) ? value as string : null;
         }
+    }
+}
+
+namespace Android.Content
+{
+    public abstract class BroadcastReceiver : Java.Lang.Object
+    {
+        protected BroadcastReceiver()
+        {
+        }
+
+        protected BroadcastReceiver(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public abstract void OnReceive(Context context, Intent intent);
+    }
+}
+
+namespace Android.Database.Sqlite
+{
+    public abstract class SQLiteOpenHelper : Java.Lang.Object
+    {
+        protected SQLiteOpenHelper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public abstract void OnCreate(SQLiteDatabase db);
+
+        public abstract void OnUpgrade(SQLiteDatabase db, int oldVersion, int newVersion);
+    }
+
+    public sealed class SQLiteDatabase : Java.Lang.Object
+    {
     }
 }

@@ -1,0 +1,47 @@
+using System;
+using Android.Runtime;
+
+namespace Webtrends.Analytics {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataCollector']"
+	[global::Android.Runtime.Register ("com/webtrends/mobile/analytics/WebtrendsDataCollector", DoNotGenerateAcw=true)]
+	public class WebtrendsDataCollector : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/webtrends/mobile/analytics/WebtrendsDataCollector", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (WebtrendsDataCollector); }
+		}
+
+		protected WebtrendsDataCollector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataCollector']/constructor[@name='WebtrendsDataCollector' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public WebtrendsDataCollector () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			if (GetType () != typeof (WebtrendsDataCollector)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
+			}
+
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		}
+	}
+}

@@ -1,6 +1,6 @@
 // Stand-in for the wallet's backend server: an ASP.NET Core minimal API serving the routes that
 // Wallet.Core calls, from the JSON data file named as the first argument.
-// Start: dotnet run --project stubs/TicketApi -- stubs/TicketApi/sample-data.json --urls http://127.0.0.1:5080
+// Start: dotnet run --project stubs/TicketApi -- "$PWD/stubs/TicketApi/sample-data.json" --urls http://127.0.0.1:5080
 // The wallet reaches it as its HTTP proxy: Kestrel serves the absolute-form requests a proxy
 // receives (GET http://api.dev.example/api/...) on the same routes.
 using System;
@@ -17,7 +17,7 @@ namespace TicketApi
     {
         public static void Main(string[] args)
         {
-            Build(args[0], args).Run();
+            Build(args[0], args[1..]).Run();
         }
 
         public static WebApplication Build(string dataFile, params string[] args)

@@ -128,41 +128,41 @@ namespace Android.Runtime
         public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => JavaVM.Allocate(JavaVM.ClassOf(jclass));
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature) => JavaVM.Allocate(JavaVM.ClassOf(type));
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters) => JavaVM.Allocate(JavaVM.ClassOf(type));
-        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId) => JavaVM.Invoke(instance, constructorId, null, false);
-        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => JavaVM.Invoke(instance, constructorId, constructorParameters, false);
+        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId) => JavaVM.Invoke(instance, constructorId, null);
+        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => JavaVM.Invoke(instance, constructorId, constructorParameters);
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature) => JavaVM.Construct(instance, jniCtorSignature, null);
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters) => JavaVM.Construct(instance, jniCtorSignature, constructorParameters);
 
-        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => JavaVM.NewRef(JavaVM.Invoke(jobject, jmethod, null, true));
-        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.NewRef(JavaVM.Invoke(jobject, jmethod, parms, true));
-        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => JavaVM.Invoke(jobject, jmethod, null, true);
-        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.Invoke(jobject, jmethod, parms, true);
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => (bool)JavaVM.Invoke(jobject, jmethod, null, true);
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool)JavaVM.Invoke(jobject, jmethod, parms, true);
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => (int)JavaVM.Invoke(jobject, jmethod, null, true);
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (int)JavaVM.Invoke(jobject, jmethod, parms, true);
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod) => (long)JavaVM.Invoke(jobject, jmethod, null, true);
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (long)JavaVM.Invoke(jobject, jmethod, parms, true);
+        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => JavaVM.NewRef(JavaVM.Invoke(jobject, jmethod, null));
+        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.NewRef(JavaVM.Invoke(jobject, jmethod, parms));
+        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => JavaVM.Invoke(jobject, jmethod, null);
+        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.Invoke(jobject, jmethod, parms);
+        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => (bool)JavaVM.Invoke(jobject, jmethod, null);
+        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool)JavaVM.Invoke(jobject, jmethod, parms);
+        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => (int)JavaVM.Invoke(jobject, jmethod, null);
+        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (int)JavaVM.Invoke(jobject, jmethod, parms);
+        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod) => (long)JavaVM.Invoke(jobject, jmethod, null);
+        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (long)JavaVM.Invoke(jobject, jmethod, parms);
 
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.NewRef(JavaVM.Invoke(jobject, jmethod, null, false));
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.NewRef(JavaVM.Invoke(jobject, jmethod, parms, false));
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Invoke(jobject, jmethod, null, false);
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Invoke(jobject, jmethod, parms, false);
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool)JavaVM.Invoke(jobject, jmethod, null, false);
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool)JavaVM.Invoke(jobject, jmethod, parms, false);
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int)JavaVM.Invoke(jobject, jmethod, null, false);
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int)JavaVM.Invoke(jobject, jmethod, parms, false);
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (long)JavaVM.Invoke(jobject, jmethod, null, false);
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (long)JavaVM.Invoke(jobject, jmethod, parms, false);
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.NewRef(JavaVM.Invoke(jobject, jmethod, null));
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.NewRef(JavaVM.Invoke(jobject, jmethod, parms));
+        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Invoke(jobject, jmethod, null);
+        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Invoke(jobject, jmethod, parms);
+        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool)JavaVM.Invoke(jobject, jmethod, null);
+        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool)JavaVM.Invoke(jobject, jmethod, parms);
+        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int)JavaVM.Invoke(jobject, jmethod, null);
+        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int)JavaVM.Invoke(jobject, jmethod, parms);
+        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (long)JavaVM.Invoke(jobject, jmethod, null);
+        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (long)JavaVM.Invoke(jobject, jmethod, parms);
 
-        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => JavaVM.NewRef(JavaVM.Invoke(IntPtr.Zero, jmethod, null, false));
-        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.NewRef(JavaVM.Invoke(IntPtr.Zero, jmethod, parms, false));
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) => JavaVM.Invoke(IntPtr.Zero, jmethod, null, false);
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Invoke(IntPtr.Zero, jmethod, parms, false);
-        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod) => (bool)JavaVM.Invoke(IntPtr.Zero, jmethod, null, false);
-        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool)JavaVM.Invoke(IntPtr.Zero, jmethod, parms, false);
-        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod) => (int)JavaVM.Invoke(IntPtr.Zero, jmethod, null, false);
-        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => (int)JavaVM.Invoke(IntPtr.Zero, jmethod, parms, false);
+        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => JavaVM.NewRef(JavaVM.Invoke(IntPtr.Zero, jmethod, null));
+        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.NewRef(JavaVM.Invoke(IntPtr.Zero, jmethod, parms));
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) => JavaVM.Invoke(IntPtr.Zero, jmethod, null);
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Invoke(IntPtr.Zero, jmethod, parms);
+        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod) => (bool)JavaVM.Invoke(IntPtr.Zero, jmethod, null);
+        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool)JavaVM.Invoke(IntPtr.Zero, jmethod, parms);
+        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod) => (int)JavaVM.Invoke(IntPtr.Zero, jmethod, null);
+        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => (int)JavaVM.Invoke(IntPtr.Zero, jmethod, parms);
     }
 
     /// A java.util.Map seen from managed code: reads and writes go to the Java-side map.

@@ -240,7 +240,9 @@ namespace Android.Runtime
                 int index = Members.FindIndex(m => m.Key == key);
                 if (index < 0)
                 {
-                    Members.Add(make());
+                    var member = make();
+                    member.Key = key;
+                    Members.Add(member);
                     index = Members.Count - 1;
                 }
                 return new IntPtr(index + 1);
@@ -271,7 +273,7 @@ namespace Android.Runtime
                 {
                     throw new Java.Lang.Throwable($"java.lang.NoSuchMethodError: no {(isStatic ? "static " : "")}method \"L{javaClass.Name};.{name}{signature}\"");
                 }
-                return new Member { Info = method, Parameters = parameters, Key = $"{javaClass.Name}.{name}{signature}{isStatic}" };
+                return new Member { Info = method, Parameters = parameters };
             });
         }
 
@@ -280,7 +282,6 @@ namespace Android.Runtime
             var javaClass = ClassOf(kls);
             return Id($"{javaClass.Name}:{name}", () => new Member
             {
-                Key = $"{javaClass.Name}:{name}",
                 Info = javaClass.Type.GetField(name, BindingFlags.Static | All)
                     ?? throw new Java.Lang.Throwable($"java.lang.NoSuchFieldError: no \"{signature}\" field \"{name}\" in class \"L{javaClass.Name};\"")
             });
@@ -312,7 +313,7 @@ namespace Android.Runtime
         /// Runs the member on the object; a constructor runs on the allocated object. Java-side
         /// classes are never subclassed on the Java side, so a virtual and a non-virtual call
         /// reach the same code.
-        public static object Invoke(IntPtr self, IntPtr methodId, JValue* args, bool isVirtual)
+        public static object Invoke(IntPtr self, IntPtr methodId, JValue* args)
         {
             var member = MemberOf(methodId);
             var target = Resolve(self);
@@ -335,19 +336,17 @@ namespace Android.Runtime
             }
         }
 
+        /// Runs the constructor of that signature of the object's own class on the allocated object.
         public static void Construct(IntPtr instance, string signature, JValue* args)
         {
-            var target = Resolve(instance);
-            var parameters = Parameters(signature);
-            var ctor = target.GetType().GetConstructor(BindingFlags.Instance | All, null, parameters, null)
-                ?? throw new Java.Lang.Throwable($"java.lang.NoSuchMethodError: <init>{signature}");
+            var kls = NewRef(ClassOfObject(Resolve(instance)));
             try
             {
-                ctor.Invoke(target, Arguments(parameters, args));
+                Invoke(instance, MethodId(kls, "<init>", signature, false), args);
             }
-            catch (TargetInvocationException e)
+            finally
             {
-                throw e.InnerException as Java.Lang.Throwable ?? new Java.Lang.Throwable(e.InnerException.ToString());
+                DeleteRef(kls);
             }
         }
 

@@ -158,7 +158,12 @@ namespace WalletExample
         private static void Barcode(string pngFile)
         {
             // J14 Aztec barcode
-            var ticket = TinyIoCContainer.Current.Resolve<ITicketRepository>().GetTickets().First();
+            var ticket = TinyIoCContainer.Current.Resolve<ITicketRepository>().GetTickets().FirstOrDefault();
+            if (ticket == null)
+            {
+                Console.WriteLine("No ticket to make a barcode of; no PNG written");
+                return;
+            }
             var text = string.IsNullOrEmpty(ticket.BarcodeLarge) ? ticket.IssuerRef : ticket.BarcodeLarge;
             var png = new Shared().GenerateAztecCode(300, 300, text);
             File.WriteAllBytes(pngFile, png);

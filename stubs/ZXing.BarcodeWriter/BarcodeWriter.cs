@@ -2,8 +2,10 @@
 // platforms with System.Drawing: ZXing.Net encodes the barcode, and PngRenderer turns its
 // BitMatrix into the bytes of a greyscale PNG.
 using System;
+using System.Buffers.Binary;
 using System.IO;
 using System.IO.Compression;
+using System.IO.Hashing;
 using System.Text;
 using ZXing.Common;
 using ZXing.Rendering;
@@ -42,8 +44,8 @@ namespace ZXing
             }
 
             var header = new byte[13];
-            WriteInt(header, 0, width);
-            WriteInt(header, 4, height);
+            BinaryPrimitives.WriteInt32BigEndian(header.AsSpan(0), width);
+            BinaryPrimitives.WriteInt32BigEndian(header.AsSpan(4), height);
             header[8] = 8; // bit depth
             header[9] = 0; // greyscale
 
@@ -64,7 +66,7 @@ namespace ZXing
         private static void WriteChunk(Stream stream, string type, byte[] data)
         {
             var length = new byte[4];
-            WriteInt(length, 0, data.Length);
+            BinaryPrimitives.WriteInt32BigEndian(length, data.Length);
             stream.Write(length, 0, 4);
 
             var typeAndData = new byte[4 + data.Length];
@@ -73,30 +75,8 @@ namespace ZXing
             stream.Write(typeAndData, 0, typeAndData.Length);
 
             var crc = new byte[4];
-            WriteInt(crc, 0, (int)Crc32(typeAndData));
+            BinaryPrimitives.WriteUInt32BigEndian(crc, Crc32.HashToUInt32(typeAndData));
             stream.Write(crc, 0, 4);
-        }
-
-        private static void WriteInt(byte[] buffer, int offset, int value)
-        {
-            buffer[offset] = (byte)(value >> 24);
-            buffer[offset + 1] = (byte)(value >> 16);
-            buffer[offset + 2] = (byte)(value >> 8);
-            buffer[offset + 3] = (byte)value;
-        }
-
-        private static uint Crc32(byte[] data)
-        {
-            uint crc = 0xffffffff;
-            foreach (byte b in data)
-            {
-                crc ^= b;
-                for (int k = 0; k < 8; k++)
-                {
-                    crc = (crc & 1) != 0 ? 0xedb88320 ^ (crc >> 1) : crc >> 1;
-                }
-            }
-            return ~crc;
         }
     }
 }

@@ -244,6 +244,7 @@ namespace Common.Droid.SimpleSlideMenu
 		protected void InvalidateSlideMenu()
 		{
 			_menuItems.Clear();
+			_positionInMenu = -1;
 			_menuAdapter = new MenuAdapter(this, MenuItems);
 			_mDrawerList.Adapter = _menuAdapter;
 			HighlightMenuEntry();

@@ -31,6 +31,7 @@ namespace SlideMenu.Tests
         public static int Refreshed;
         public readonly List<string> Calls = new List<string>();
         public bool WithHiddenItem = true;
+        public bool TicketsFirst;
 
         protected override string GetDrawerTitle() => "Menu";
 
@@ -43,6 +44,10 @@ namespace SlideMenu.Tests
                 new DrawerMenuItem(),
                 new DrawerMenuItem(Resource.String.refresh, 0, () => Refreshed++)
             };
+            if (TicketsFirst)
+            {
+                items.Reverse(0, 2);
+            }
             if (WithHiddenItem)
             {
                 items.Add(new DrawerMenuItem(Resource.String.hidden, 0, () => { }) { Visibility = false });
@@ -160,6 +165,7 @@ namespace SlideMenu.Tests
             Assert.False(adapter.AreAllItemsEnabled());
             Assert.Equal(ViewStates.Gone, list.GetChildAt(4).Visibility);
             Assert.Equal(ViewStates.Visible, list.GetChildAt(3).Visibility);
+            Assert.Throws<ArgumentNullException>(() => new MenuAdapter(null, new List<DrawerMenuItem>()));
         }
 
         [Fact]
@@ -172,6 +178,12 @@ namespace SlideMenu.Tests
 
             Assert.Equal(4, List(home).ChildCount);
             Assert.Equal(0, List(home).CheckedItemPosition);
+
+            home.TicketsFirst = true;
+            home.Rebuild();
+
+            Assert.Equal("Home", ((TextView)List(home).GetChildAt(1)).Text);
+            Assert.Equal(1, List(home).CheckedItemPosition);
         }
 
         [Fact]

@@ -13,13 +13,13 @@ namespace Common.Droid.SimpleSlideMenu.Adapters
 
         public BaseAdapter(Activity context, List<T> items)
         {
-            Items = items;
-            Inflater = context.LayoutInflater;
-
             if (items == null || context == null)
             {
                 throw new ArgumentNullException();
             }
+
+            Items = items;
+            Inflater = context.LayoutInflater;
         }
 
         public override long GetItemId(int position)

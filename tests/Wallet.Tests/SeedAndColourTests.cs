@@ -75,6 +75,20 @@ namespace Wallet.Tests
             Assert.NotEqual(colours, new ColourGenerator("CT0001", tomorrow).GenerateColoursFromDate(at));
             Assert.NotEqual(colours, new ColourGenerator("CT0001", today).GenerateColoursFromDate(at.AddMinutes(15)));
             Assert.Equal(3, new TriColourBuilder().WithTicket(new Wallet.Core.Models.Ticket { IssuerRef = "CT0001" }).WithSeed(today).Build().Length);
+
+            // the same moment gives the same colours in another time zone
+            var zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Kolkata");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                Assert.Equal(colours, new ColourGenerator("CT0001", today).GenerateColoursFromDate(at));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
     }
 }

@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
 using Wallet.Core.Activation;
 using Wallet.Core.Interfaces;
@@ -57,17 +61,22 @@ namespace Wallet.Tests
 
         private static bool _monitoring;
 
+        /// Monitors Dave's tickets: the monitor loops for ever, so it starts outside xunit's context, which waits for it.
+        private static void MonitorDave()
+        {
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            TicketStateManager.Instance.MonitorEmail(Dave);
+            SynchronizationContext.SetSynchronizationContext(context);
+        }
+
         /// One pass of the ticket monitor: the first starts monitoring the user, later ones run it again.
         private static void MonitoringPass()
         {
             if (!_monitoring)
             {
-                // the monitor loops for ever: start it outside xunit's context, which waits for it
                 _monitoring = true;
-                var context = SynchronizationContext.Current;
-                SynchronizationContext.SetSynchronizationContext(null);
-                TicketStateManager.Instance.MonitorEmail(Dave);
-                SynchronizationContext.SetSynchronizationContext(context);
+                MonitorDave();
             }
             else
             {
@@ -242,6 +251,10 @@ namespace Wallet.Tests
 
             expired.BarcodeDisplayGracePeriod = 2;
             Assert.False(activation.Update(expired).Barcode);
+
+            var withoutExpiryDate = NewTicket(DateTime.Now.AddDays(-3), manual: true);
+            withoutExpiryDate.TravelDateUntil = DateTime.Now.AddDays(3);
+            Assert.True(states.IsCurrentTicket(withoutExpiryDate));
         }
 
         [Fact]
@@ -276,6 +289,14 @@ namespace Wallet.Tests
                 received.Messages.Clear();
                 MonitoringPass();
                 Assert.Empty(received.Messages);
+
+                // monitoring again starts no second loop: a new ticket waits for the next pass
+                var third = NewTicket(DateTime.Now, group: "later");
+                Store(Dave, third);
+                MonitorDave();
+                Assert.Empty(received.Messages);
+                MonitoringPass();
+                Assert.Equal(1, received.Count<TicketHasBeenActivatedNotification>(third));
             }
         }
 
@@ -410,6 +431,22 @@ namespace Wallet.Tests
             Assert.False((await service.Submit(notMine, 20)).Success);
             Assert.False(Stored(Carol, notMine).HasBeenClaimed);
 
+            var silent = WebApplication.Create(new[] { "--urls", "http://127.0.0.1:0" });
+            silent.Run(context => { context.Response.StatusCode = 503; return Task.CompletedTask; });
+            await silent.StartAsync();
+            HttpClient.DefaultProxy = new WebProxy(silent.Urls.First());
+            try
+            {
+                Assert.False((await service.Submit(mine, 20)).Success);
+                Assert.False(await service.CreateDelay(mine, 20));
+            }
+            finally
+            {
+                HttpClient.DefaultProxy = WalletHost.Proxy;
+                await silent.StopAsync();
+            }
+            Assert.False(Stored(Carol, mine).HasBeenClaimed);
+
             Assert.True(await service.CreateDelay(mine, 20));
             Assert.True(Stored(Carol, mine).HasBeenClaimed);
         }
@@ -425,6 +462,11 @@ namespace Wallet.Tests
             var child = NewTicket(DateTime.Now);
             child.Passengers = new[] { new Passenger { AdultChild = 1 } };
             Assert.Equal(new[] { "ANYTIME", "OUT", "Child STANDARD" }, new TicketDescriber(child));
+
+            var unnamed = NewTicket(DateTime.Now);
+            unnamed.Passengers = null;
+            Store(Dave, unnamed);
+            Assert.Equal(new[] { "ANYTIME", "OUT", "Adult STANDARD" }, new TicketDescriber(Stored(Dave, unnamed)));
         }
     }
 }

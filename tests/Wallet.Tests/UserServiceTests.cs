@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Newtonsoft.Json;
 using Wallet.Core.Models;
 using Xunit;
 
@@ -10,24 +12,31 @@ namespace Wallet.Tests
 {
     public class UserServiceTests
     {
+        private const string Ben = "ben+wallet@example.com";
+
         [Fact]
         public async Task LoginStoresTheUserUntilLogoutAndDeleteEverything()
         {
             var database = WalletHost.Database;
             database.DeleteEverything();
-            var users = await WalletHost.LoginAsync("ben@example.com", "p@ss word");
+            var users = await WalletHost.LoginAsync(Ben, "p@ss word");
 
-            var user = database.GetUserAttributes("ben@example.com");
+            var user = database.GetUserAttributes(Ben);
             Assert.Equal("Dr", user.Title);
             Assert.Equal("Ben Sample", user.FullName);
-            Assert.Equal("ben@example.com", database.GetLoggedInUser());
-            Assert.Equal("ben@example.com", users.Email);
+            Assert.Equal(Ben, database.GetLoggedInUser());
+            Assert.Equal(Ben, users.Email);
 
-            database.Logout("ben@example.com");
+            database.Logout(Ben);
             Assert.Null(database.GetLoggedInUser());
 
+            var ticket = new Ticket { IssuerRef = "BEN1", Direction = "O", TicketPortion = "OUT" };
+            database.SaveTickets(Ben, JsonConvert.SerializeObject(new TicketResponse { Success = true, Tickets = new List<Ticket> { ticket } }));
+            database.Insert(new Stations { Success = true, Body = "{}" });
             database.DeleteEverything();
-            Assert.Null(database.GetUserAttributes("ben@example.com"));
+            Assert.Null(database.GetUserAttributes(Ben));
+            Assert.Empty(database.GetTickets(Ben, Ticket.TicketType.All));
+            Assert.Null(database.GetStations());
         }
 
         [Fact]

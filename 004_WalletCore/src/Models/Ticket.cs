@@ -38,7 +38,7 @@ namespace Wallet.Core.Models
         public System.Collections.Generic.IEnumerable<Passenger> Passengers { get; set; }
 
         public bool HasRailcard => !String.IsNullOrEmpty(RailCardCode);
-        public bool IsAdult => Passengers.First().AdultChild == 0;
+        public bool IsAdult => (Passengers?.FirstOrDefault()?.AdultChild ?? 0) == 0;
         public DateTime ActivationDate { get; set; }
 
         private bool _isActivated;
@@ -140,11 +140,11 @@ namespace Wallet.Core.Models
                 switch (Direction)
                 {
                     case "O":
-                        return OutExpiryDate ?? TravelDateFrom;
+                        return OutExpiryDate ?? TravelDateUntil;
                     case "R":
-                        return RtnExpiryDate ?? TravelDateFrom;
+                        return RtnExpiryDate ?? TravelDateUntil;
                     default:
-                        return OutExpiryDate ?? TravelDateFrom;
+                        return OutExpiryDate ?? TravelDateUntil;
                 }
             }
         }

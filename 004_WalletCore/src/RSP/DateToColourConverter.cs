@@ -96,7 +96,7 @@ namespace Wallet.Core.RSP
         {
             // We round down, so for the bevel offset effect it moves ahead a timespan
             var timeSpan = TimeSpan.FromSeconds(TIMESPAN[truncationIndex]);
-            var utcDateTime = dateToRound.ToLocalTime();
+            var utcDateTime = dateToRound.ToUniversalTime();
             var ticksToRound = utcDateTime.Ticks;
             var roundedTime = new DateTime(ticksToRound - (ticksToRound % timeSpan.Ticks) + (incrementByTimespan ? timeSpan.Ticks : 0));
             return roundedTime;

@@ -169,7 +169,7 @@ namespace Wallet.Core.Services
 
                 string responseContent = await response.Content.ReadAsStringAsync();
 
-                myResult = JsonConvert.DeserializeObject<DelayRepayCaseResponse>(responseContent);
+                myResult = JsonConvert.DeserializeObject<DelayRepayCaseResponse>(responseContent) ?? new DelayRepayCaseResponse();
 
             }
             catch (Exception)

@@ -44,7 +44,7 @@ namespace Wallet.Core.Services
             var ub = new UriBuilder(_config.protocol, _config.host, _config.port)
             {
                 Path = $"{_config.worldlineapi}{_config.urlGetUserDetails}/",
-                Query = $"emailAddress={email}&password={password}",    
+                Query = $"emailAddress={Uri.EscapeDataString(email)}&password={password}",    
             };
             return ub.Uri;
         }

@@ -55,7 +55,8 @@ namespace Wallet.Core.Services
 			// are there any valid tickets in the repose
 			if ((response.Tickets == null) || (!response.Tickets.Any()))
 			{
-				_db.DeleteAll<Manifest>();
+				_db.Table<Manifest>().Where(m => m.Email.ToLower() == email.ToLower()).ToList().ForEach(m => _db.Delete(m));
+				ReceivedResponse = true;
 				return;
 			}
 
@@ -80,20 +81,21 @@ namespace Wallet.Core.Services
 			}
 
 			// remove tickets from database that do not appear in the latest ticket response
-			TidyManifest(response);
+			TidyManifest(response, email);
 
 			ReceivedResponse = true;
 		}
 
 		/// <summary>
-		/// Cleans up the manifests in the database by removing anything thats not in the latest ticket request response.
+		/// Cleans up the user's manifests in the database by removing anything thats not in the latest ticket request response.
 		/// </summary>
 		/// <param name="response">Response.</param>
-		private void TidyManifest(TicketResponse response)
+		/// <param name="email">Email of the user whose tickets the response holds.</param>
+		private void TidyManifest(TicketResponse response, string email)
 		{
 			foreach (Manifest ticket in _db.Table<Manifest> ()) {
 				var key = ticket.UniqueKey;
-				if (!response.Tickets.Any (t => t.UniqueKey == key)) {
+				if (ticket.Email.ToLower() == email.ToLower() && !response.Tickets.Any (t => t.UniqueKey == key)) {
 					_db.Delete (ticket);
 				}
 			}
@@ -135,8 +137,11 @@ namespace Wallet.Core.Services
 		{
 			try
 			{
-				// delete all users in the database
+				// delete all users, their tickets and the cached seeds and stations in the database
 				_db.DeleteAll<UserAttributes>();
+				_db.DeleteAll<Manifest>();
+				_db.DeleteAll<Seed>();
+				_db.DeleteAll<Stations>();
 			}
 			catch (Exception)
 			{

@@ -37,9 +37,10 @@ namespace Wallet.Core.Utilities
         {
             input.ToString();
             var content = new StringContent(JsonConvert.SerializeObject(input), Encoding.UTF8, "application/json");
-            this._client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+            var request = new HttpRequestMessage(HttpMethod.Post, uri) { Content = content };
+            request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-            return _client.PostAsync(uri, content);
+            return _client.SendAsync(request);
         }
     }
 

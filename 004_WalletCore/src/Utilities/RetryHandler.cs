@@ -16,6 +16,7 @@ namespace Wallet.Core.Utilities
             HttpResponseMessage response = null;
             for (int i = 0; i < MaxRetries; i++)
             {
+                response?.Dispose();
                 response = await base.SendAsync(request, cancellationToken);
                 if (response.IsSuccessStatusCode)
                 {

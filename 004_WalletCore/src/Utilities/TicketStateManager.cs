@@ -76,7 +76,7 @@ namespace Wallet.Core.Utilities
 
 		private async void StartMonitoring()
 		{
-			if (isMonitoring && String.IsNullOrEmpty(email))
+			if (isMonitoring || String.IsNullOrEmpty(email))
 				return;
 			
 			isMonitoring = true;

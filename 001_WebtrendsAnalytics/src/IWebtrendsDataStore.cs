@@ -242,8 +242,7 @@ namespace Webtrends.Analytics
 		{
 			global::Webtrends.Analytics.IWebtrendsDataStore __this = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.IWebtrendsDataStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewString (__this.RetrieveStateVariable (p0));
-			return __ret;
+			return JNIEnv.NewString (__this.RetrieveStateVariable (p0));
 		}
 #pragma warning restore 0169
 

@@ -11,8 +11,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (DCS_FORMAT_jfieldId == IntPtr.Zero)
 					DCS_FORMAT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DCS_FORMAT", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, DCS_FORMAT_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, DCS_FORMAT_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -23,8 +22,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (DCS_UA_jfieldId == IntPtr.Zero)
 					DCS_UA_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DCS_UA", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, DCS_UA_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, DCS_UA_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -35,8 +33,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (DCS_URI_jfieldId == IntPtr.Zero)
 					DCS_URI_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DCS_URI", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, DCS_URI_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, DCS_URI_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -47,8 +44,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (DCS_VERBOSE_jfieldId == IntPtr.Zero)
 					DCS_VERBOSE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DCS_VERBOSE", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, DCS_VERBOSE_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, DCS_VERBOSE_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -59,8 +55,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_AV_jfieldId == IntPtr.Zero)
 					WT_AV_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_AV", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_AV_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_AV_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -71,8 +66,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_A_AC_jfieldId == IntPtr.Zero)
 					WT_A_AC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_A_AC", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_A_AC_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_A_AC_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -83,8 +77,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_A_AI_jfieldId == IntPtr.Zero)
 					WT_A_AI_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_A_AI", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_A_AI_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_A_AI_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -95,8 +88,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_A_AN_jfieldId == IntPtr.Zero)
 					WT_A_AN_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_A_AN", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_A_AN_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_A_AN_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -107,8 +99,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_A_CAT_jfieldId == IntPtr.Zero)
 					WT_A_CAT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_A_CAT", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_A_CAT_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_A_CAT_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -119,8 +110,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_A_NM_jfieldId == IntPtr.Zero)
 					WT_A_NM_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_A_NM", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_A_NM_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_A_NM_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -131,8 +121,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_A_PUB_jfieldId == IntPtr.Zero)
 					WT_A_PUB_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_A_PUB", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_A_PUB_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_A_PUB_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -143,8 +132,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_CG_N_jfieldId == IntPtr.Zero)
 					WT_CG_N_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_CG_N", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_CG_N_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_CG_N_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -155,8 +143,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_CLIP_EV_jfieldId == IntPtr.Zero)
 					WT_CLIP_EV_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_CLIP_EV", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_CLIP_EV_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_CLIP_EV_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -167,8 +154,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_CLIP_N_jfieldId == IntPtr.Zero)
 					WT_CLIP_N_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_CLIP_N", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_CLIP_N_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_CLIP_N_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -179,8 +165,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_CLIP_T_jfieldId == IntPtr.Zero)
 					WT_CLIP_T_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_CLIP_T", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_CLIP_T_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_CLIP_T_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -191,8 +176,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_CO_jfieldId == IntPtr.Zero)
 					WT_CO_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_CO", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_CO_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_CO_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -203,8 +187,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_CONV_jfieldId == IntPtr.Zero)
 					WT_CONV_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_CONV", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_CONV_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_CONV_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -215,8 +198,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_CO_F_jfieldId == IntPtr.Zero)
 					WT_CO_F_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_CO_F", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_CO_F_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_CO_F_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -227,8 +209,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_CT_jfieldId == IntPtr.Zero)
 					WT_CT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_CT", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_CT_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_CT_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -239,8 +220,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_DC_jfieldId == IntPtr.Zero)
 					WT_DC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -251,8 +231,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_DL_jfieldId == IntPtr.Zero)
 					WT_DL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DL", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DL_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_DL_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -263,8 +242,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_DM_jfieldId == IntPtr.Zero)
 					WT_DM_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DM", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DM_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_DM_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -275,8 +253,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_ER_jfieldId == IntPtr.Zero)
 					WT_ER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_ER", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_ER_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_ER_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -287,8 +264,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_ER_ST_jfieldId == IntPtr.Zero)
 					WT_ER_ST_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_ER_ST", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_ER_ST_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_ER_ST_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -299,8 +275,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_ER_TH_jfieldId == IntPtr.Zero)
 					WT_ER_TH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_ER_TH", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_ER_TH_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_ER_TH_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -311,8 +286,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_ETS_jfieldId == IntPtr.Zero)
 					WT_ETS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_ETS", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_ETS_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_ETS_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -323,8 +297,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_EV_jfieldId == IntPtr.Zero)
 					WT_EV_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_EV", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_EV_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_EV_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -335,8 +308,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_FR_jfieldId == IntPtr.Zero)
 					WT_FR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_FR", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_FR_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_FR_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -347,8 +319,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_GC_jfieldId == IntPtr.Zero)
 					WT_GC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_GC", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_GC_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_GC_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -359,8 +330,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_G_CO_jfieldId == IntPtr.Zero)
 					WT_G_CO_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_G_CO", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_G_CO_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_G_CO_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -371,8 +341,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_OS_jfieldId == IntPtr.Zero)
 					WT_OS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_OS", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_OS_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_OS_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -383,8 +352,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_OSS_jfieldId == IntPtr.Zero)
 					WT_OSS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_OSS", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_OSS_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_OSS_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -395,8 +363,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_OSS_R_jfieldId == IntPtr.Zero)
 					WT_OSS_R_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_OSS_R", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_OSS_R_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_OSS_R_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -407,8 +374,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_PI_jfieldId == IntPtr.Zero)
 					WT_PI_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_PI", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_PI_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_PI_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -419,8 +385,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_PN_jfieldId == IntPtr.Zero)
 					WT_PN_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_PN", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_PN_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_PN_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -431,8 +396,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_PN_ID_jfieldId == IntPtr.Zero)
 					WT_PN_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_PN_ID", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_PN_ID_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_PN_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -443,8 +407,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_PN_SKU_jfieldId == IntPtr.Zero)
 					WT_PN_SKU_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_PN_SKU", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_PN_SKU_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_PN_SKU_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -455,8 +418,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_SI_CS_jfieldId == IntPtr.Zero)
 					WT_SI_CS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_SI_CS", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_SI_CS_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_SI_CS_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -467,8 +429,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_SR_jfieldId == IntPtr.Zero)
 					WT_SR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_SR", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_SR_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_SR_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -479,8 +440,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_SYS_jfieldId == IntPtr.Zero)
 					WT_SYS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_SYS", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_SYS_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_SYS_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -491,8 +451,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_TI_jfieldId == IntPtr.Zero)
 					WT_TI_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_TI", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_TI_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_TI_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -503,8 +462,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_TZ_jfieldId == IntPtr.Zero)
 					WT_TZ_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_TZ", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_TZ_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_TZ_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -515,8 +473,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_UC_jfieldId == IntPtr.Zero)
 					WT_UC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_UC", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_UC_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_UC_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -527,8 +484,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_UL_jfieldId == IntPtr.Zero)
 					WT_UL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_UL", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_UL_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_UL_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -539,8 +495,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_VTID_jfieldId == IntPtr.Zero)
 					WT_VTID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_VTID", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_VTID_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_VTID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -551,8 +506,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_VTVS_jfieldId == IntPtr.Zero)
 					WT_VTVS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_VTVS", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_VTVS_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_VTVS_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -563,8 +517,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_VT_F_jfieldId == IntPtr.Zero)
 					WT_VT_F_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_VT_F", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_VT_F_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_VT_F_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -575,8 +528,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_VT_F_D_jfieldId == IntPtr.Zero)
 					WT_VT_F_D_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_VT_F_D", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_VT_F_D_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_VT_F_D_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -587,8 +539,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_VT_F_S_jfieldId == IntPtr.Zero)
 					WT_VT_F_S_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_VT_F_S", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_VT_F_S_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_VT_F_S_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -599,8 +550,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (WT_VT_SID_jfieldId == IntPtr.Zero)
 					WT_VT_SID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_VT_SID", "Lcom/webtrends/mobile/analytics/WebtrendsParameters;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_VT_SID_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.GetStaticObjectField (class_ref, WT_VT_SID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -632,8 +582,7 @@ namespace Webtrends.Analytics {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
-				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_validateParameterValue_Lcom_webtrends_mobile_analytics_WebtrendsParameters_Ljava_lang_String_, __args);
-				return __ret;
+				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_validateParameterValue_Lcom_webtrends_mobile_analytics_WebtrendsParameters_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -649,8 +598,7 @@ namespace Webtrends.Analytics {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				global::Webtrends.Analytics.WebtrendsParameters __ret = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -674,8 +622,7 @@ namespace Webtrends.Analytics {
 				get {
 					if (ALPHANUMERIC_jfieldId == IntPtr.Zero)
 						ALPHANUMERIC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ALPHANUMERIC", "Lcom/webtrends/mobile/analytics/WebtrendsParameters$ParameterDataType;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, ALPHANUMERIC_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (JNIEnv.GetStaticObjectField (class_ref, ALPHANUMERIC_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -686,8 +633,7 @@ namespace Webtrends.Analytics {
 				get {
 					if (GPS_COORD_jfieldId == IntPtr.Zero)
 						GPS_COORD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "GPS_COORD", "Lcom/webtrends/mobile/analytics/WebtrendsParameters$ParameterDataType;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, GPS_COORD_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (JNIEnv.GetStaticObjectField (class_ref, GPS_COORD_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -698,8 +644,7 @@ namespace Webtrends.Analytics {
 				get {
 					if (INTEGER_jfieldId == IntPtr.Zero)
 						INTEGER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INTEGER", "Lcom/webtrends/mobile/analytics/WebtrendsParameters$ParameterDataType;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, INTEGER_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (JNIEnv.GetStaticObjectField (class_ref, INTEGER_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -710,8 +655,7 @@ namespace Webtrends.Analytics {
 				get {
 					if (INTEGER_24_jfieldId == IntPtr.Zero)
 						INTEGER_24_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INTEGER_24", "Lcom/webtrends/mobile/analytics/WebtrendsParameters$ParameterDataType;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, INTEGER_24_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (JNIEnv.GetStaticObjectField (class_ref, INTEGER_24_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -722,8 +666,7 @@ namespace Webtrends.Analytics {
 				get {
 					if (INTEGER_GT_ZERO_jfieldId == IntPtr.Zero)
 						INTEGER_GT_ZERO_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INTEGER_GT_ZERO", "Lcom/webtrends/mobile/analytics/WebtrendsParameters$ParameterDataType;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, INTEGER_GT_ZERO_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (JNIEnv.GetStaticObjectField (class_ref, INTEGER_GT_ZERO_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -734,8 +677,7 @@ namespace Webtrends.Analytics {
 				get {
 					if (LONG_jfieldId == IntPtr.Zero)
 						LONG_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "LONG", "Lcom/webtrends/mobile/analytics/WebtrendsParameters$ParameterDataType;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, LONG_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (JNIEnv.GetStaticObjectField (class_ref, LONG_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -746,8 +688,7 @@ namespace Webtrends.Analytics {
 				get {
 					if (NUMERIC_DATE_jfieldId == IntPtr.Zero)
 						NUMERIC_DATE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NUMERIC_DATE", "Lcom/webtrends/mobile/analytics/WebtrendsParameters$ParameterDataType;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, NUMERIC_DATE_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (JNIEnv.GetStaticObjectField (class_ref, NUMERIC_DATE_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -758,8 +699,7 @@ namespace Webtrends.Analytics {
 				get {
 					if (ONE_jfieldId == IntPtr.Zero)
 						ONE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ONE", "Lcom/webtrends/mobile/analytics/WebtrendsParameters$ParameterDataType;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, ONE_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsParameters.ParameterDataType> (JNIEnv.GetStaticObjectField (class_ref, ONE_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 

@@ -14,8 +14,7 @@ namespace Webtrends.Analytics
 			get {
 				if (UA_jfieldId == IntPtr.Zero)
 					UA_jfieldId = Android.Runtime.JNIEnv.GetStaticFieldID (class_ref, "UA", "Ljava/lang/String;");
-				global::System.IntPtr __ret = Android.Runtime.JNIEnv.GetStaticObjectField (class_ref, UA_jfieldId);
-				return Android.Runtime.JNIEnv.GetString (__ret, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.GetStaticObjectField (class_ref, UA_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (UA_jfieldId == IntPtr.Zero)
@@ -101,8 +100,7 @@ namespace Webtrends.Analytics
 			try {
 				Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
 				__args [0] = new Android.Runtime.JValue (native_p0);
-				var __rsval = Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_encodeString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rsval;
+				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_encodeString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -121,8 +119,7 @@ namespace Webtrends.Analytics
 				__args [1] = new Android.Runtime.JValue (p1);
 				__args [2] = new Android.Runtime.JValue (native_p2);
 				__args [3] = new Android.Runtime.JValue (p3);
-				var __rsval = Android.Runtime.JavaDictionary<string, string>.FromJniHandle (Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_getParameters_Lcom_webtrends_mobile_analytics_WebtrendsDataCollector_Lcom_webtrends_mobile_analytics_WebtrendsEventType_Ljava_util_Map_Lcom_webtrends_mobile_analytics_WebtrendsConfig_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rsval;
+				return Android.Runtime.JavaDictionary<string, string>.FromJniHandle (Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_getParameters_Lcom_webtrends_mobile_analytics_WebtrendsDataCollector_Lcom_webtrends_mobile_analytics_WebtrendsEventType_Ljava_util_Map_Lcom_webtrends_mobile_analytics_WebtrendsConfig_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
 			}
@@ -138,8 +135,7 @@ namespace Webtrends.Analytics
 			try {
 				Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
 				__args [0] = new Android.Runtime.JValue (native_p0);
-				var __rsval = Android.Runtime.JNIEnv.CallStaticIntMethod  (class_ref, id_getParamsLength_Ljava_util_Map_, __args);
-				return __rsval;
+				return Android.Runtime.JNIEnv.CallStaticIntMethod  (class_ref, id_getParamsLength_Ljava_util_Map_, __args);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -179,8 +175,7 @@ namespace Webtrends.Analytics
 				__args [0] = new Android.Runtime.JValue (native_p0);
 				__args [1] = new Android.Runtime.JValue (native_p1);
 				__args [2] = new Android.Runtime.JValue (native_p2);
-				var __rsval = Android.Runtime.JNIEnv.CallStaticIntMethod  (class_ref, id_hydrateValue_Ljava_util_Map_Ljava_lang_String_Ljava_lang_String_, __args);
-				return __rsval;
+				return Android.Runtime.JNIEnv.CallStaticIntMethod  (class_ref, id_hydrateValue_Ljava_util_Map_Ljava_lang_String_Ljava_lang_String_, __args);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
@@ -306,13 +301,13 @@ namespace Webtrends.Analytics
 		// The following are fields from: com.webtrends.mobile.analytics.WebtrendsParameterFactory
 
 		[global::Android.Runtime.Register ("BODY_LENGTH")]
-		protected const int BodyLength = (int) 4096;
+		protected const int BodyLength = 4096;
 
 		[global::Android.Runtime.Register ("PARAM_KEY_LENGTH")]
-		protected const int ParamKeyLength = (int) 64;
+		protected const int ParamKeyLength = 64;
 
 		[global::Android.Runtime.Register ("PARAM_VALUE_LENGTH")]
-		protected const int ParamValueLength = (int) 512;
+		protected const int ParamValueLength = 512;
 	}
 
 	[global::Android.Runtime.Register ("com/webtrends/mobile/analytics/WebtrendsParameterFactory", DoNotGenerateAcw=true)]

@@ -1967,10 +1967,9 @@ namespace Webtrends.Analytics
                 JValue* __args = stackalloc JValue [2];
                 __args [0] = new JValue (native_p0);
                 __args [1] = new JValue (native_p1);
-                // Calls validate on class_ref itself, since no instance is involved, and keeps the
-                // boolean result so the cleanup can run before it is returned.
-                var __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_validate_Ljava_lang_String_Ljava_lang_String_, __args);
-                return __rm;
+                // Calls validate on class_ref itself, since no instance is involved; the finally
+                // block releases the strings once the result is taken.
+                return JNIEnv.CallStaticBooleanMethod (class_ref, id_validate_Ljava_lang_String_Ljava_lang_String_, __args);
             } finally {
                 // Releases both argument strings once the static call is done.
                 JNIEnv.DeleteLocalRef (native_p0);
@@ -2033,11 +2032,9 @@ namespace Webtrends.Analytics
                     if (WT_DC_APP_CATEGORY_jfieldId == IntPtr.Zero)
                         WT_DC_APP_CATEGORY_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_APP_CATEGORY", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
                     // GetStaticObjectField returns a new local reference to the enum constant on
-                    // every read.
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_APP_CATEGORY_jfieldId);
-                    // GetObject takes over that local reference through TransferLocalRef and
-                    // returns the managed ConfigSettings wrapper for the constant.
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    // every read. GetObject takes over that local reference through
+                    // TransferLocalRef and returns the managed ConfigSettings wrapper for the constant.
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_APP_CATEGORY_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2051,8 +2048,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_APP_NAME_jfieldId == IntPtr.Zero)
                         WT_DC_APP_NAME_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_APP_NAME", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_APP_NAME_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_APP_NAME_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2066,8 +2062,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_APP_PUBLISHER_jfieldId == IntPtr.Zero)
                         WT_DC_APP_PUBLISHER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_APP_PUBLISHER", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_APP_PUBLISHER_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_APP_PUBLISHER_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2081,8 +2076,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_APP_VERSION_jfieldId == IntPtr.Zero)
                         WT_DC_APP_VERSION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_APP_VERSION", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_APP_VERSION_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_APP_VERSION_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2097,8 +2091,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_CAPTURE_APPLICATION_SHUTDOWN_jfieldId == IntPtr.Zero)
                         WT_DC_CAPTURE_APPLICATION_SHUTDOWN_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_CAPTURE_APPLICATION_SHUTDOWN", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_CAPTURE_APPLICATION_SHUTDOWN_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_CAPTURE_APPLICATION_SHUTDOWN_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2112,8 +2105,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_CHARGE_THRESHOLD_MINIMUM_jfieldId == IntPtr.Zero)
                         WT_DC_CHARGE_THRESHOLD_MINIMUM_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_CHARGE_THRESHOLD_MINIMUM", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_CHARGE_THRESHOLD_MINIMUM_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_CHARGE_THRESHOLD_MINIMUM_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2127,8 +2119,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_CONFIG_CHECK_INTERVAL_jfieldId == IntPtr.Zero)
                         WT_DC_CONFIG_CHECK_INTERVAL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_CONFIG_CHECK_INTERVAL", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_CONFIG_CHECK_INTERVAL_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_CONFIG_CHECK_INTERVAL_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2143,8 +2134,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_CONFIG_CHECK_URL_jfieldId == IntPtr.Zero)
                         WT_DC_CONFIG_CHECK_URL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_CONFIG_CHECK_URL", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_CONFIG_CHECK_URL_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_CONFIG_CHECK_URL_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2158,8 +2148,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_DCSID_jfieldId == IntPtr.Zero)
                         WT_DC_DCSID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_DCSID", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_DCSID_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_DCSID_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2173,8 +2162,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_DEBUG_jfieldId == IntPtr.Zero)
                         WT_DC_DEBUG_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_DEBUG", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_DEBUG_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_DEBUG_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2188,8 +2176,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_ENABLED_jfieldId == IntPtr.Zero)
                         WT_DC_ENABLED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_ENABLED", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_ENABLED_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_ENABLED_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2204,8 +2191,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_ENABLE_STACK_TRACE_CAPTURE_jfieldId == IntPtr.Zero)
                         WT_DC_ENABLE_STACK_TRACE_CAPTURE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_ENABLE_STACK_TRACE_CAPTURE", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_ENABLE_STACK_TRACE_CAPTURE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_ENABLE_STACK_TRACE_CAPTURE_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2219,8 +2205,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_EVENT_RETRY_MAXIMUM_jfieldId == IntPtr.Zero)
                         WT_DC_EVENT_RETRY_MAXIMUM_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_EVENT_RETRY_MAXIMUM", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_EVENT_RETRY_MAXIMUM_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_EVENT_RETRY_MAXIMUM_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2234,8 +2219,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_EVENT_SVC_jfieldId == IntPtr.Zero)
                         WT_DC_EVENT_SVC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_EVENT_SVC", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_EVENT_SVC_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_EVENT_SVC_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2249,8 +2233,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_EVENT_TABLE_SIZE_MAXIMUM_jfieldId == IntPtr.Zero)
                         WT_DC_EVENT_TABLE_SIZE_MAXIMUM_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_EVENT_TABLE_SIZE_MAXIMUM", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_EVENT_TABLE_SIZE_MAXIMUM_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_EVENT_TABLE_SIZE_MAXIMUM_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2264,8 +2247,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_FORMAT_jfieldId == IntPtr.Zero)
                         WT_DC_FORMAT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_FORMAT", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_FORMAT_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_FORMAT_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2279,8 +2261,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_QUEUE_MONITOR_CHECK_PERIOD_jfieldId == IntPtr.Zero)
                         WT_DC_QUEUE_MONITOR_CHECK_PERIOD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_QUEUE_MONITOR_CHECK_PERIOD", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_QUEUE_MONITOR_CHECK_PERIOD_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_QUEUE_MONITOR_CHECK_PERIOD_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2294,8 +2275,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_QUEUE_RETRY_ATTEMPTS_BETWEEN_SLEEPS_jfieldId == IntPtr.Zero)
                         WT_DC_QUEUE_RETRY_ATTEMPTS_BETWEEN_SLEEPS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_QUEUE_RETRY_ATTEMPTS_BETWEEN_SLEEPS", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_QUEUE_RETRY_ATTEMPTS_BETWEEN_SLEEPS_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_QUEUE_RETRY_ATTEMPTS_BETWEEN_SLEEPS_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2310,8 +2290,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_QUEUE_SLEEP_TIME_AFTER_500_jfieldId == IntPtr.Zero)
                         WT_DC_QUEUE_SLEEP_TIME_AFTER_500_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_QUEUE_SLEEP_TIME_AFTER_500", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_QUEUE_SLEEP_TIME_AFTER_500_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_QUEUE_SLEEP_TIME_AFTER_500_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2325,8 +2304,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_QUEUE_SLEEP_TIME_BETWEEN_SENDS_jfieldId == IntPtr.Zero)
                         WT_DC_QUEUE_SLEEP_TIME_BETWEEN_SENDS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_QUEUE_SLEEP_TIME_BETWEEN_SENDS", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_QUEUE_SLEEP_TIME_BETWEEN_SENDS_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_QUEUE_SLEEP_TIME_BETWEEN_SENDS_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2340,8 +2318,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_QUEUE_USE_RANDOM_BACKOFF_ON_ERROR_jfieldId == IntPtr.Zero)
                         WT_DC_QUEUE_USE_RANDOM_BACKOFF_ON_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_QUEUE_USE_RANDOM_BACKOFF_ON_ERROR", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_QUEUE_USE_RANDOM_BACKOFF_ON_ERROR_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_QUEUE_USE_RANDOM_BACKOFF_ON_ERROR_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2355,8 +2332,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_RESPONSE_TIMEOUT_jfieldId == IntPtr.Zero)
                         WT_DC_RESPONSE_TIMEOUT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_RESPONSE_TIMEOUT", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_RESPONSE_TIMEOUT_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_RESPONSE_TIMEOUT_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2370,8 +2346,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_SESSION_MAXIMUM_jfieldId == IntPtr.Zero)
                         WT_DC_SESSION_MAXIMUM_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_SESSION_MAXIMUM", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_SESSION_MAXIMUM_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_SESSION_MAXIMUM_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2385,8 +2360,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_SESSION_TIMEOUT_jfieldId == IntPtr.Zero)
                         WT_DC_SESSION_TIMEOUT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_SESSION_TIMEOUT", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_SESSION_TIMEOUT_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_SESSION_TIMEOUT_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2400,8 +2374,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_STACK_TRACE_jfieldId == IntPtr.Zero)
                         WT_DC_STACK_TRACE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_STACK_TRACE", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_STACK_TRACE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_STACK_TRACE_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2415,8 +2388,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_TIMEZONE_jfieldId == IntPtr.Zero)
                         WT_DC_TIMEZONE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_TIMEZONE", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_TIMEZONE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_TIMEZONE_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2430,8 +2402,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_URL_jfieldId == IntPtr.Zero)
                         WT_DC_URL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_URL", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_URL_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_URL_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2446,8 +2417,7 @@ namespace Webtrends.Analytics
                 get {
                     if (WT_DC_USE_UNCAUGHT_EXCEPTION_HANDLER_jfieldId == IntPtr.Zero)
                         WT_DC_USE_UNCAUGHT_EXCEPTION_HANDLER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WT_DC_USE_UNCAUGHT_EXCEPTION_HANDLER", "Lcom/webtrends/mobile/analytics/WebtrendsConfig$ConfigSettings;");
-                    IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WT_DC_USE_UNCAUGHT_EXCEPTION_HANDLER_jfieldId);
-                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (__ret, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.GetStaticObjectField (class_ref, WT_DC_USE_UNCAUGHT_EXCEPTION_HANDLER_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -2539,8 +2509,7 @@ namespace Webtrends.Analytics
                     __args [0] = new JValue (native_p0);
                     // GetObject wraps the returned constant and takes over its reference. A null
                     // result from Java comes back as null.
-                    var __rm = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.CallStaticObjectMethod (class_ref, id_getEnum_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-                    return __rm;
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.CallStaticObjectMethod (class_ref, id_getEnum_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
                 } finally {
                     // Releases the argument string even if getEnum throws.
                     JNIEnv.DeleteLocalRef (native_p0);
@@ -2565,8 +2534,7 @@ namespace Webtrends.Analytics
                     __args [0] = new JValue (native_p0);
                     // Returns the Java method's boolean as is. The binding adds no checks of its
                     // own.
-                    var __rm = JNIEnv.CallBooleanMethod  (Handle, id_setValue_Ljava_lang_String_, __args);
-                    return __rm;
+                    return JNIEnv.CallBooleanMethod  (Handle, id_setValue_Ljava_lang_String_, __args);
                 } finally {
                     // Releases the argument string whether or not setValue throws.
                     JNIEnv.DeleteLocalRef (native_p0);
@@ -2614,10 +2582,9 @@ namespace Webtrends.Analytics
                 try {
                     JValue* __args = stackalloc JValue [1];
                     __args [0] = new JValue (native_p0);
-                    // Calls validate on this constant and keeps the result, so the argument can be
-                    // released before returning.
-                    var __rm = JNIEnv.CallBooleanMethod  (Handle, id_validate_Ljava_lang_String_, __args);
-                    return __rm;
+                    // Calls validate on this constant; the finally block releases the argument once
+                    // the result is taken.
+                    return JNIEnv.CallBooleanMethod  (Handle, id_validate_Ljava_lang_String_, __args);
                 } finally {
                     JNIEnv.DeleteLocalRef (native_p0);
                 }
@@ -2642,8 +2609,7 @@ namespace Webtrends.Analytics
                     // Java's enum valueOf needs the exact constant name, for example "WT_DC_URL".
                     // A name that matches no constant makes Java throw IllegalArgumentException,
                     // which reaches the managed caller as an exception.
-                    var __rm = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-                    return __rm;
+                    return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.ConfigSettings> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
                 } finally {
                     // Releases the name string whether or not valueOf throws.
                     JNIEnv.DeleteLocalRef (native_p0);
@@ -2802,8 +2768,7 @@ namespace Webtrends.Analytics
                 string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
                 // ToLocalJniHandle gives Java a new local reference to the returned object, or a
                 // zero handle for null.
-                IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Parse (p0));
-                return __ret;
+                return JNIEnv.ToLocalJniHandle (__this.Parse (p0));
             }
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.webtrends.mobile.analytics']/interface[@name='WebtrendsConfig.IWebtrendsConfigParserConverter']/method[@name='parse' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -2952,8 +2917,7 @@ namespace Webtrends.Analytics
             {
                 global::Webtrends.Analytics.WebtrendsConfig.IWebtrendsConfigValidator __this = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsConfig.IWebtrendsConfigValidator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-                bool __ret = __this.IsValid (p0);
-                return __ret;
+                return __this.IsValid (p0);
             }
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.webtrends.mobile.analytics']/interface[@name='WebtrendsConfig.IWebtrendsConfigValidator']/method[@name='isValid' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

@@ -35,8 +35,7 @@ namespace Webtrends.Analytics {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				global::Webtrends.Analytics.WebtrendsDCSFormat __ret = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsDCSFormat> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getEnum_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsDCSFormat> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getEnum_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -52,8 +51,7 @@ namespace Webtrends.Analytics {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				global::Webtrends.Analytics.WebtrendsDCSFormat __ret = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsDCSFormat> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsDCSFormat> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -74,8 +72,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (PLAIN_jfieldId == IntPtr.Zero)
 					PLAIN_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "PLAIN", "Lcom/webtrends/mobile/analytics/WebtrendsDCSFormat;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, PLAIN_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsDCSFormat> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsDCSFormat> (JNIEnv.GetStaticObjectField (class_ref, PLAIN_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -84,8 +81,7 @@ namespace Webtrends.Analytics {
 			get {
 				if (XML_jfieldId == IntPtr.Zero)
 					XML_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "XML", "Lcom/webtrends/mobile/analytics/WebtrendsDCSFormat;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, XML_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsDCSFormat> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsDCSFormat> (JNIEnv.GetStaticObjectField (class_ref, XML_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace Webtrends.Analytics {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore']/field[@name='DATABASE_VERSION']"
 		[Register ("DATABASE_VERSION")]
-		protected const int DatabaseVersion = (int) 3;
+		protected const int DatabaseVersion = 3;
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
@@ -98,8 +98,7 @@ namespace Webtrends.Analytics {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_doesTableExists_Ljava_lang_String_, __args);
-				return __ret;
+				return JNIEnv.CallBooleanMethod  (Handle, id_doesTableExists_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -117,8 +116,7 @@ namespace Webtrends.Analytics {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
-				bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_doesTableExists_Ljava_lang_String_Landroid_database_sqlite_SQLiteDatabase_, __args);
-				return __ret;
+				return JNIEnv.CallBooleanMethod  (Handle, id_doesTableExists_Ljava_lang_String_Landroid_database_sqlite_SQLiteDatabase_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -165,39 +163,39 @@ namespace Webtrends.Analytics {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='EVENT_IDX_NAME']"
 			[Register ("EVENT_IDX_NAME")]
-			public const string EventIdxName = (string) "idxl_webtrends_events";
+			public const string EventIdxName = "idxl_webtrends_events";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='EVENT_TABLE_NAME']"
 			[Register ("EVENT_TABLE_NAME")]
-			public const string EventTableName = (string) "tbl_webtrends_events";
+			public const string EventTableName = "tbl_webtrends_events";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='MAIN_QUEUE_TABLE_ORDER_BY']"
 			[Register ("MAIN_QUEUE_TABLE_ORDER_BY")]
-			public const string MainQueueTableOrderBy = (string) "event_utc ASC ";
+			public const string MainQueueTableOrderBy = "event_utc ASC ";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='MAIN_QUEUE_TABLE_ORDER_BY_DESC']"
 			[Register ("MAIN_QUEUE_TABLE_ORDER_BY_DESC")]
-			public const string MainQueueTableOrderByDesc = (string) "event_utc DESC ";
+			public const string MainQueueTableOrderByDesc = "event_utc DESC ";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='PAYLOAD']"
 			[Register ("PAYLOAD")]
-			public const string Payload = (string) "querystring_payload";
+			public const string Payload = "querystring_payload";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='RESPONSE_CODE']"
 			[Register ("RESPONSE_CODE")]
-			public const string ResponseCode = (string) "response_code";
+			public const string ResponseCode = "response_code";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='RETRY_COUNT']"
 			[Register ("RETRY_COUNT")]
-			public const string RetryCount = (string) "retry_count";
+			public const string RetryCount = "retry_count";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='STATE_VAR_NAME']"
 			[Register ("STATE_VAR_NAME")]
-			public const string StateVarName = (string) "state_var_name";
+			public const string StateVarName = "state_var_name";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='STATE_VAR_TABLE_NAME']"
 			[Register ("STATE_VAR_TABLE_NAME")]
-			public const string StateVarTableName = (string) "tbl_webtrends_state_vars";
+			public const string StateVarTableName = "tbl_webtrends_state_vars";
 
 			static IntPtr STATE_VAR_TABLE_FROM_jfieldId;
 
@@ -213,19 +211,19 @@ namespace Webtrends.Analytics {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='STATE_VAR_VALUE']"
 			[Register ("STATE_VAR_VALUE")]
-			public const string StateVarValue = (string) "state_var_value";
+			public const string StateVarValue = "state_var_value";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='URI']"
 			[Register ("URI")]
-			public const string Uri = (string) "wt_app_uri";
+			public const string Uri = "wt_app_uri";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='UTC']"
 			[Register ("UTC")]
-			public const string Utc = (string) "event_utc";
+			public const string Utc = "event_utc";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.webtrends.mobile.analytics']/class[@name='WebtrendsDataStore.InterfaceConsts']/field[@name='V1_UPGRADE_TABLES_OLD_RETRY']"
 			[Register ("V1_UPGRADE_TABLES_OLD_RETRY")]
-			public const string V1UpgradeTablesOldRetry = (string) "tbl_webtrends_retry_events";
+			public const string V1UpgradeTablesOldRetry = "tbl_webtrends_retry_events";
 		}
 	}
 }

@@ -258,8 +258,7 @@ namespace Webtrends.Analytics {
 		{
 			global::Webtrends.Analytics.WebtrendsDataStoreFileBased __this = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsDataStoreFileBased> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewString (__this.RetrieveStateVariable (p0));
-			return __ret;
+			return JNIEnv.NewString (__this.RetrieveStateVariable (p0));
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("retrieveStateVariable", "(Ljava/lang/String;)Ljava/lang/String;", "GetRetrieveStateVariable_Ljava_lang_String_Handler")]

@@ -32,8 +32,7 @@ namespace Webtrends.Analytics
 			get {
 				if (ACTIVITY_END_jfieldId == IntPtr.Zero)
 					ACTIVITY_END_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ACTIVITY_END", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, ACTIVITY_END_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, ACTIVITY_END_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr ACTIVITY_PAUSE_jfieldId;
@@ -42,8 +41,7 @@ namespace Webtrends.Analytics
 			get {
 				if (ACTIVITY_PAUSE_jfieldId == IntPtr.Zero)
 					ACTIVITY_PAUSE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ACTIVITY_PAUSE", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, ACTIVITY_PAUSE_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, ACTIVITY_PAUSE_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr ACTIVITY_START_jfieldId;
@@ -52,8 +50,7 @@ namespace Webtrends.Analytics
 			get {
 				if (ACTIVITY_START_jfieldId == IntPtr.Zero)
 					ACTIVITY_START_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ACTIVITY_START", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, ACTIVITY_START_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, ACTIVITY_START_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_AD_CLICK_jfieldId;
@@ -62,8 +59,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_AD_CLICK_jfieldId == IntPtr.Zero)
 					APPLICATION_AD_CLICK_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_AD_CLICK", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_AD_CLICK_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_AD_CLICK_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_AD_IMPRESSION_jfieldId;
@@ -72,8 +68,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_AD_IMPRESSION_jfieldId == IntPtr.Zero)
 					APPLICATION_AD_IMPRESSION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_AD_IMPRESSION", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_AD_IMPRESSION_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_AD_IMPRESSION_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_BUTTON_CLICK_jfieldId;
@@ -82,8 +77,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_BUTTON_CLICK_jfieldId == IntPtr.Zero)
 					APPLICATION_BUTTON_CLICK_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_BUTTON_CLICK", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_BUTTON_CLICK_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_BUTTON_CLICK_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_CONTENT_VIEW_jfieldId;
@@ -92,8 +86,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_CONTENT_VIEW_jfieldId == IntPtr.Zero)
 					APPLICATION_CONTENT_VIEW_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_CONTENT_VIEW", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_CONTENT_VIEW_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_CONTENT_VIEW_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_CONVERSION_jfieldId;
@@ -102,8 +95,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_CONVERSION_jfieldId == IntPtr.Zero)
 					APPLICATION_CONVERSION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_CONVERSION", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_CONVERSION_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_CONVERSION_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_CUSTOM_jfieldId;
@@ -112,8 +104,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_CUSTOM_jfieldId == IntPtr.Zero)
 					APPLICATION_CUSTOM_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_CUSTOM", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_CUSTOM_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_CUSTOM_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_ERROR_jfieldId;
@@ -122,8 +113,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_ERROR_jfieldId == IntPtr.Zero)
 					APPLICATION_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_ERROR", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_ERROR_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_ERROR_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_MEDIA_EVENT_jfieldId;
@@ -132,8 +122,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_MEDIA_EVENT_jfieldId == IntPtr.Zero)
 					APPLICATION_MEDIA_EVENT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_MEDIA_EVENT", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_MEDIA_EVENT_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_MEDIA_EVENT_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_PRODUCT_VIEW_jfieldId;
@@ -142,8 +131,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_PRODUCT_VIEW_jfieldId == IntPtr.Zero)
 					APPLICATION_PRODUCT_VIEW_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_PRODUCT_VIEW", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_PRODUCT_VIEW_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_PRODUCT_VIEW_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_SCREEN_VIEW_jfieldId;
@@ -152,8 +140,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_SCREEN_VIEW_jfieldId == IntPtr.Zero)
 					APPLICATION_SCREEN_VIEW_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_SCREEN_VIEW", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_SCREEN_VIEW_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_SCREEN_VIEW_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_SEARCH_jfieldId;
@@ -162,8 +149,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_SEARCH_jfieldId == IntPtr.Zero)
 					APPLICATION_SEARCH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_SEARCH", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_SEARCH_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_SEARCH_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_START_jfieldId;
@@ -172,8 +158,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_START_jfieldId == IntPtr.Zero)
 					APPLICATION_START_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_START", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_START_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_START_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr APPLICATION_TERMINATE_jfieldId;
@@ -182,8 +167,7 @@ namespace Webtrends.Analytics
 			get {
 				if (APPLICATION_TERMINATE_jfieldId == IntPtr.Zero)
 					APPLICATION_TERMINATE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_TERMINATE", "Lcom/webtrends/mobile/analytics/WebtrendsEventType;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_TERMINATE_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_TERMINATE_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr id_valueOf_Ljava_lang_String_;
@@ -197,8 +181,7 @@ namespace Webtrends.Analytics
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				global::Webtrends.Analytics.WebtrendsEventType __ret = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsEventType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

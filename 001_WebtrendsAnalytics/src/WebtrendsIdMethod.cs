@@ -32,8 +32,7 @@ namespace Webtrends.Analytics
 			get {
 				if (CUSTOM_ID_jfieldId == IntPtr.Zero)
 					CUSTOM_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CUSTOM_ID", "Lcom/webtrends/mobile/analytics/WebtrendsIdMethod;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, CUSTOM_ID_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsIdMethod> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsIdMethod> (JNIEnv.GetStaticObjectField (class_ref, CUSTOM_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr defaultValue_jfieldId;
@@ -42,8 +41,7 @@ namespace Webtrends.Analytics
 			get {
 				if (defaultValue_jfieldId == IntPtr.Zero)
 					defaultValue_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "defaultValue", "Lcom/webtrends/mobile/analytics/WebtrendsIdMethod;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, defaultValue_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsIdMethod> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsIdMethod> (JNIEnv.GetStaticObjectField (class_ref, defaultValue_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr HASH_ID_jfieldId;
@@ -52,8 +50,7 @@ namespace Webtrends.Analytics
 			get {
 				if (HASH_ID_jfieldId == IntPtr.Zero)
 					HASH_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "HASH_ID", "Lcom/webtrends/mobile/analytics/WebtrendsIdMethod;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, HASH_ID_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsIdMethod> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsIdMethod> (JNIEnv.GetStaticObjectField (class_ref, HASH_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		} 
 		static IntPtr id_getName;
@@ -80,8 +77,7 @@ namespace Webtrends.Analytics
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				global::Webtrends.Analytics.WebtrendsIdMethod __ret = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsIdMethod> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getEnum_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsIdMethod> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getEnum_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -108,8 +104,7 @@ namespace Webtrends.Analytics
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				global::Webtrends.Analytics.WebtrendsIdMethod __ret = global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsIdMethod> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.WebtrendsIdMethod> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

@@ -36,7 +36,7 @@ namespace Webtrends.Analytics
 
 			try {
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				if (GetType () != typeof (WebtrendsIdentityService)) {
 					SetHandle (
 							JNIEnv.StartCreateInstance (GetType (), "(Lcom/webtrends/mobile/analytics/WebtrendsDataCollector;)V", __args),
@@ -73,9 +73,8 @@ namespace Webtrends.Analytics
 			if (id_getConfiguredUniqueId_Lcom_webtrends_mobile_analytics_WebtrendsIdMethod_ == IntPtr.Zero)
 				id_getConfiguredUniqueId_Lcom_webtrends_mobile_analytics_WebtrendsIdMethod_ = JNIEnv.GetMethodID (class_ref, "getConfiguredUniqueId", "(Lcom/webtrends/mobile/analytics/WebtrendsIdMethod;)Ljava/lang/String;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getConfiguredUniqueId_Lcom_webtrends_mobile_analytics_WebtrendsIdMethod_, __args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getConfiguredUniqueId_Lcom_webtrends_mobile_analytics_WebtrendsIdMethod_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

@@ -17,8 +17,7 @@ namespace Webtrends.Analytics.Droid
 			get {
 				if (ANDROID_ID_jfieldId == IntPtr.Zero)
 					ANDROID_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ANDROID_ID", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				var __ret = JNIEnv.GetStaticObjectField (class_ref, ANDROID_ID_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, ANDROID_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -27,8 +26,7 @@ namespace Webtrends.Analytics.Droid
 			get {
 				if (DEVICE_ID_jfieldId == IntPtr.Zero)
 					DEVICE_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DEVICE_ID", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				var __ret = JNIEnv.GetStaticObjectField (class_ref, DEVICE_ID_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, DEVICE_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -37,8 +35,7 @@ namespace Webtrends.Analytics.Droid
 			get {
 				if (HASH_DEVICE_ID_jfieldId == IntPtr.Zero)
 					HASH_DEVICE_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "HASH_DEVICE_ID", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				var __ret = JNIEnv.GetStaticObjectField (class_ref, HASH_DEVICE_ID_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, HASH_DEVICE_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -47,8 +44,7 @@ namespace Webtrends.Analytics.Droid
 			get {
 				if (RANDOM_ID_jfieldId == IntPtr.Zero)
 					RANDOM_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "RANDOM_ID", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				var __ret = JNIEnv.GetStaticObjectField (class_ref, RANDOM_ID_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, RANDOM_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -57,8 +53,7 @@ namespace Webtrends.Analytics.Droid
 			get {
 				if (SIM_SERIAL_NUMBER_jfieldId == IntPtr.Zero)
 					SIM_SERIAL_NUMBER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SIM_SERIAL_NUMBER", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				var __ret = JNIEnv.GetStaticObjectField (class_ref, SIM_SERIAL_NUMBER_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, SIM_SERIAL_NUMBER_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -67,8 +62,7 @@ namespace Webtrends.Analytics.Droid
 			get {
 				if (SUBSCRIBER_ID_jfieldId == IntPtr.Zero)
 					SUBSCRIBER_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SUBSCRIBER_ID", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				var __ret = JNIEnv.GetStaticObjectField (class_ref, SUBSCRIBER_ID_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, SUBSCRIBER_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -3,68 +3,56 @@ using Android.Runtime;
 
 namespace Webtrends.Analytics.Droid
 {
-	public sealed partial class WebtrendsAndroidIdValues
+	[Register ("com/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues", DoNotGenerateAcw=true)]
+	public sealed partial class WebtrendsAndroidIdValues : Java.Lang.Enum
 	{
-		static IntPtr ANDROID_ID_jfieldId;
-		static IntPtr DEVICE_ID_jfieldId;
-		static IntPtr HASH_DEVICE_ID_jfieldId;
-		static IntPtr RANDOM_ID_jfieldId;
-		static IntPtr SIM_SERIAL_NUMBER_jfieldId;
-		static IntPtr SUBSCRIBER_ID_jfieldId;
+		internal static IntPtr java_class_handle;
+		static IntPtr id_valueOf_Ljava_lang_String_;
+		static IntPtr id_values;
 
-		[Register("ANDROID_ID")]
-		public static WebtrendsAndroidIdValues AndroidId {
+		internal static IntPtr class_ref {
 			get {
-				if (ANDROID_ID_jfieldId == IntPtr.Zero)
-					ANDROID_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ANDROID_ID", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, ANDROID_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.FindClass ("com/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues", ref java_class_handle);
 			}
 		}
 
-		[Register("DEVICE_ID")]
-		public static WebtrendsAndroidIdValues DeviceId {
+		protected override IntPtr ThresholdClass {
 			get {
-				if (DEVICE_ID_jfieldId == IntPtr.Zero)
-					DEVICE_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DEVICE_ID", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, DEVICE_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return class_ref;
 			}
 		}
 
-		[Register("HASH_DEVICE_ID")]
-		public static WebtrendsAndroidIdValues HashDeviceId {
+		protected override Type ThresholdType {
 			get {
-				if (HASH_DEVICE_ID_jfieldId == IntPtr.Zero)
-					HASH_DEVICE_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "HASH_DEVICE_ID", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, HASH_DEVICE_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return typeof (WebtrendsAndroidIdValues);
 			}
 		}
 
-		[Register("RANDOM_ID")]
-		public static WebtrendsAndroidIdValues RandomId {
-			get {
-				if (RANDOM_ID_jfieldId == IntPtr.Zero)
-					RANDOM_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "RANDOM_ID", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, RANDOM_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
+		internal WebtrendsAndroidIdValues (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;", "")]
+		public static unsafe WebtrendsAndroidIdValues ValueOf (string p0)
+		{
+			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return Java.Lang.Object.GetObject<WebtrendsAndroidIdValues> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
-		[Register("SIM_SERIAL_NUMBER")]
-		public static WebtrendsAndroidIdValues SimSerialNumber {
-			get {
-				if (SIM_SERIAL_NUMBER_jfieldId == IntPtr.Zero)
-					SIM_SERIAL_NUMBER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SIM_SERIAL_NUMBER", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, SIM_SERIAL_NUMBER_jfieldId), JniHandleOwnership.TransferLocalRef);
-			}
+		[Register ("values", "()[Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;", "")]
+		public static WebtrendsAndroidIdValues[] Values ()
+		{
+			if (id_values == IntPtr.Zero)
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
+			return (WebtrendsAndroidIdValues[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (WebtrendsAndroidIdValues));
 		}
-
-		[Register("SUBSCRIBER_ID")]
-		public static WebtrendsAndroidIdValues SubscriberId {
-			get {
-				if (SUBSCRIBER_ID_jfieldId == IntPtr.Zero)
-					SUBSCRIBER_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SUBSCRIBER_ID", "Lcom/webtrends/mobile/analytics/android/WebtrendsAndroidIdValues;");
-				return global::Java.Lang.Object.GetObject<global::Webtrends.Analytics.Droid.WebtrendsAndroidIdValues> (JNIEnv.GetStaticObjectField (class_ref, SUBSCRIBER_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
 	}
 }

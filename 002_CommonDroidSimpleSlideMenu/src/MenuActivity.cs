@@ -128,8 +128,7 @@ namespace Common.Droid.SimpleSlideMenu
 
 		void mDrawerList_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
 		{
-			var pos = e.Position;
-			var m = _menuAdapter[pos];
+			var m = _menuAdapter[e.Position];
 
 			if (null != m.Activity)
 			{
@@ -227,8 +226,7 @@ namespace Common.Droid.SimpleSlideMenu
 
 		public override void SetContentView(int resId)
 		{
-			var inflater = LayoutInflater.FromContext(this);
-			inflater.Inflate(resId, _root, true);
+			LayoutInflater.FromContext(this).Inflate(resId, _root, true);
 		}
 
 		public override void SetContentView(View view)

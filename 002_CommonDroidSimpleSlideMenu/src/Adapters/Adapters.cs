@@ -81,16 +81,14 @@ namespace Common.Droid.SimpleSlideMenu.Adapters
 
         public override int GetItemViewType(int position)
         {
-            var item = this[position];
-            return item.Separator ? 1 : 0;
+            return this[position].Separator ? 1 : 0;
         }
 
         public override int ViewTypeCount { get { return 2; } }
 
         public override bool IsEnabled(int position)
         {
-            var item = this[position];
-            return !item.Separator;
+            return !this[position].Separator;
         }
 
         public override bool AreAllItemsEnabled()

@@ -17,7 +17,7 @@ namespace WebtrendsExample
     {
         public static void Main()
         {
-            // J19 configuration and its settings
+            // configuration and its settings
             var config = new WebtrendsConfig();
             config.SetConfigSetting("wt_dc_app_name", "Ticket Wallet", false);
             config.SetConfigSetting("wt_dc_session_timeout", "900000", false);
@@ -36,7 +36,7 @@ namespace WebtrendsExample
             var setting = WebtrendsConfig.ConfigSettings.GetEnum("wt_dc_url");
             Console.WriteLine($"{setting.Name()}: key {setting.Key}, required {setting.IsRequired}, value '{setting.Value}'");
 
-            // J20 the enums
+            // the enums
             Print("Event types", WebtrendsEventType.Values());
             Print("Parameters", WebtrendsParameters.Values());
             Print("DCS formats", WebtrendsDCSFormat.Values());
@@ -78,7 +78,7 @@ namespace WebtrendsExample
 
         private static void Stores()
         {
-            // J21 the event stores
+            // the event stores
             StandInDevice.FilesDir = Path.Combine(Path.GetTempPath(), "webtrends-example");
             if (Directory.Exists(StandInDevice.FilesDir))
             {
@@ -110,14 +110,14 @@ namespace WebtrendsExample
 
         private static void Checks()
         {
-            // J22 identity service
+            // identity service
             var identity = new WebtrendsIdentityService(new WebtrendsDataCollector());
             foreach (var method in WebtrendsIdMethod.Values())
             {
                 Console.WriteLine($"Id for {method.Name}: {identity.GetConfiguredUniqueId(method)}, again {identity.GetConfiguredUniqueId(method)}");
             }
 
-            // J24 battery and connectivity
+            // battery and connectivity
             var context = new Activity();
             var battery = new WebtrendsAndroidBatteryCheck(context, 20);
             foreach (var level in new[] { 55, 12 })

@@ -9,9 +9,9 @@ namespace Wallet.Core.Models
             _leg = new Leg();
         }
 
-        public LegBuilder WithNrsRef(string NSRef)
+        public LegBuilder WithNrsRef(string nrsRef)
         {
-            _leg.NRSRef = NSRef;
+            _leg.NRSRef = nrsRef;
             return this;
         }
 

@@ -25,9 +25,9 @@ namespace Wallet.Core.Models
             return this;
         }
 
-        public TicketBuilder WithTicketStatus(string bookingRef)
+        public TicketBuilder WithTicketStatus(string ticketStatus)
         {
-            _ticket.TicketStatus = bookingRef;
+            _ticket.TicketStatus = ticketStatus;
 
             return this;
         }
@@ -60,9 +60,9 @@ namespace Wallet.Core.Models
             return this;
         }
 
-        public TicketBuilder WithOrigNLC(string travelDateUntil)
+        public TicketBuilder WithOrigNLC(string travelOrigNLC)
         {
-            _ticket.OrigNLC = travelDateUntil;
+            _ticket.OrigNLC = travelOrigNLC;
 
             return this;
         }

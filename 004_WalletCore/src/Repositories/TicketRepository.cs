@@ -34,7 +34,7 @@ namespace Wallet.Core.Repositories
         public async Task<bool> Initialise(string aEmail, bool loadFromServer , bool notifyOnLoad)
 		{
 			email = aEmail;
-            var responseXml = default(string);
+            var responseJson = default(string);
 
             if (loadFromServer)
 			{
@@ -42,9 +42,9 @@ namespace Wallet.Core.Repositories
 
 				var attributes = _databaseService.GetUserAttributes(email);
 
-				responseXml = await _ticketService.GetResponse(email, attributes.Guid);
+				responseJson = await _ticketService.GetResponse(email, attributes.Guid);
 
-				_databaseService.SaveTickets(email, responseXml);
+				_databaseService.SaveTickets(email, responseJson);
 			}
 
 			// Load current and old tickets in the repository from the database
@@ -57,7 +57,7 @@ namespace Wallet.Core.Repositories
 		        MessagingCenter.Send(new TicketsLoadedNotification(this), "TicketsLoadedNotification");
 		    }
 
-		    return  !loadFromServer || (responseXml.Length > 0);
+		    return  !loadFromServer || (responseJson.Length > 0);
 		}
 
 		public async Task<bool> Initialise(string email)

@@ -31,8 +31,8 @@ namespace Wallet.Core.Services
                 try
                 {
                     var http = _factory.Create();
-                    var client = await http.GetAsync(new Uri(seedUrl));
-                    content = await client.Content.ReadAsStringAsync();
+                    var httpResponse = await http.GetAsync(new Uri(seedUrl));
+                    content = await httpResponse.Content.ReadAsStringAsync();
                     var seeds = JsonConvert.DeserializeObject<SeedsResult>(content);
 
                     if (seeds.Success)

@@ -31,14 +31,14 @@ namespace Wallet.Core.Services
 
 				var httpClient = _factory.Create();
 				var response = await httpClient.GetAsync (new Uri (url));
-				string result = await response.Content.ReadAsStringAsync ();
+				string content = await response.Content.ReadAsStringAsync ();
 
-				var r = Deserialise (result);
+				var result = Deserialise (content);
 
-				if (r.Success) 
+				if (result.Success) 
 				{
-					_result = r;
-					Cache (result);
+					_result = result;
+					Cache (content);
 					return true;
 				}
 

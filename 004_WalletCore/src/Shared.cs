@@ -14,9 +14,7 @@ namespace Wallet.Core
             options.Margin = 0;
             writer.Options = options;
             writer.Format = BarcodeFormat.AZTEC;
-            byte[] result = writer.Write(inputBarCode);
-
-            return result;
+            return writer.Write(inputBarCode);
         }
     }
 }

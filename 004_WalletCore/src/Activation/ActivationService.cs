@@ -18,7 +18,7 @@ namespace Wallet.Core.Activation
 
         public IActivationResult Update(Ticket ticket)
         {
-            var result = (IActivationResult)new NullResult();
+            IActivationResult result = new NullResult();
 
             var rule = _rules.FirstOrDefault(r => r.Condition(ticket));
 

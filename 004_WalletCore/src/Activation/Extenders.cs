@@ -6,41 +6,30 @@ namespace Wallet.Core.Activation
     {
         public static DateTime Today(this DateTime date)
         {
-            var today = new DateTime(date.Year, date.Month, date.Day);
-
-            return today;
+            return new DateTime(date.Year, date.Month, date.Day);
         }
 
         public static DateTime Midday(this DateTime date)
         {
-            var midday = date.Today() + TimeSpan.FromHours(12);
-
-            return midday;
+            return date.Today() + TimeSpan.FromHours(12);
         }
 
         public static DateTime Reserved(this DateTime date)
         {
-            var reserved = date - TimeSpan.FromMinutes(20);
-
-            return reserved;
+            return date - TimeSpan.FromMinutes(20);
         }
 
         public static DateTime Cutoff(this DateTime date)
         {
-            var cutOff = date.Today();
-            cutOff += TimeSpan.FromDays(1) // midnight tonight
+            return date.Today()
+                + TimeSpan.FromDays(1) // midnight tonight
                 + TimeSpan.FromHours(4)
                 + TimeSpan.FromMinutes(30);
-
-            return cutOff;
         }
 
         public static DateTime Grace(this DateTime date)
         {
-            var grace = date.Today();
-            grace += TimeSpan.FromDays(3);
-
-            return grace;
+            return date.Today() + TimeSpan.FromDays(3);
         }
     }
 }

@@ -44,16 +44,11 @@ namespace Wallet.Core.Models
 
         public static explicit operator Manifest(Ticket ticket)
         {
-            var @ref = ticket.IssuerRef;
-            var direction = ticket.Direction;
-            var origin = ticket.OrigDesc;
-            var data = JsonConvert.SerializeObject(ticket);
-
-            var manifest = new Manifest
+            return new Manifest
             {
-                Ref = @ref,
-                Direction = direction,
-                Origin = origin,
+                Ref = ticket.IssuerRef,
+                Direction = ticket.Direction,
+                Origin = ticket.OrigDesc,
                 Version = "1.0",
 
                 ActivationDate = ticket.ActivationDate,
@@ -66,10 +61,8 @@ namespace Wallet.Core.Models
                     ticket.HasRemindedUserTicketIsValidButNotBeenActivated,
                 HasBeenClaimed = ticket.HasBeenClaimed,
 
-                Ticket = data
+                Ticket = JsonConvert.SerializeObject(ticket)
             };
-
-            return manifest;
         }
     }
 }

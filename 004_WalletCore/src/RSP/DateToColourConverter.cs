@@ -88,8 +88,7 @@ namespace Wallet.Core.RSP
             var g = (((colour2 >> 8 & 0xff) - (colour1 >> 8 & 0xff))*coefficient + (1 << 9) >> 10) + (colour1 >> 8 & 0xff) & 0xff;
             var r = (((colour2 >> 16 & 0xff) - (colour1 >> 16 & 0xff))*coefficient + (1 << 9) >> 10) + (colour1 >> 16 & 0xff) & 0xff;
 
-            var finalColour = b | (g << 8) | (r << 16);
-            return finalColour;
+            return b | (g << 8) | (r << 16);
         }
 
         private static DateTime TruncateDateTime(int truncationIndex, DateTime dateToRound, bool incrementByTimespan)
@@ -98,8 +97,7 @@ namespace Wallet.Core.RSP
             var timeSpan = TimeSpan.FromSeconds(TIMESPAN[truncationIndex]);
             var utcDateTime = dateToRound.ToUniversalTime();
             var ticksToRound = utcDateTime.Ticks;
-            var roundedTime = new DateTime(ticksToRound - (ticksToRound % timeSpan.Ticks) + (incrementByTimespan ? timeSpan.Ticks : 0));
-            return roundedTime;
+            return new DateTime(ticksToRound - (ticksToRound % timeSpan.Ticks) + (incrementByTimespan ? timeSpan.Ticks : 0));
         }
 
         private static byte[] PackDate(DateTime date, int truncationIndex)

@@ -10,9 +10,7 @@ namespace Wallet.Core.RSP
 		{
 			get
 			{
-				IConfiguration config = TinyIoC.TinyIoCContainer.Current.Resolve<IConfiguration>();
-
-					return config.cfb;
+				return TinyIoC.TinyIoCContainer.Current.Resolve<IConfiguration>().cfb;
 
 			}
 		}  

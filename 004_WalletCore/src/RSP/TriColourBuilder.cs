@@ -26,9 +26,7 @@ namespace Wallet.Core.RSP
 
         public int[] Build()
         {
-            var colours = new ColourGenerator(_reference, _seed);
-            int[] result = colours.GenerateColoursFromDate(DateTime.UtcNow);
-            return result;
+            return new ColourGenerator(_reference, _seed).GenerateColoursFromDate(DateTime.UtcNow);
         }
     }
 }

@@ -155,9 +155,7 @@ namespace Wallet.Core.Services
         {
             string postData = JsonConvert.SerializeObject(myRequest);
             var builder = new UriBuilder(_config.protocol, _config.host, _config.port);
-            var url = _config.api + _config.urlDelayRepay;
-
-            builder.Path = url;
+            builder.Path = _config.api + _config.urlDelayRepay;
             Uri uri = builder.Uri;
 
             DelayRepayCaseResponse myResult = null;

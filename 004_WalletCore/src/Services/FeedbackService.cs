@@ -26,8 +26,7 @@ namespace Wallet.Core.Services
             try
             {
                 var emailData = _feedbackBuilder.Build(feedbackMessage, currentUser);
-                var emailAddress = _config.protocol + "://" + _config.host  + _config.api + _config.urlEmailAddress;
-                var uri = new Uri(emailAddress);
+                var uri = new Uri(_config.protocol + "://" + _config.host  + _config.api + _config.urlEmailAddress);
                 var response = "";
                 try
                 {

@@ -51,8 +51,7 @@ namespace Wallet.Core.Services
 
 		private static StationResult Deserialise(string content)
 		{
-			var r = JsonConvert.DeserializeObject<StationResult>(content);
-			return r;
+			return JsonConvert.DeserializeObject<StationResult>(content);
 		}
 
 		private void Cache(string content)

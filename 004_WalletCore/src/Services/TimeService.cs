@@ -24,8 +24,7 @@ namespace Wallet.Core.Services
 			try {
 				var httpClient = _factory.Create();
 				var httpResponse = await httpClient.GetAsync (new Uri (url));
-				string content = await httpResponse.Content.ReadAsStringAsync ();
-				time = content;
+				time = await httpResponse.Content.ReadAsStringAsync ();
 			}
 			catch (Exception) {
 			}

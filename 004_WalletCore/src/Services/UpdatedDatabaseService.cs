@@ -120,8 +120,7 @@ namespace Wallet.Core.Services
 		/// <param name="ticket">Ticket.</param>
 		private void UpdateManifest(Manifest match, Ticket ticket)
 		{
-			var json = JsonConvert.SerializeObject(ticket);
-			match.Ticket = json;
+			match.Ticket = JsonConvert.SerializeObject(ticket);
 			_db.Update(match);
 		}
 
@@ -154,8 +153,7 @@ namespace Wallet.Core.Services
 			var match = _db.Table<Manifest>().First(m => m.UniqueKey == ticket.UniqueKey);
 
 			// serialize ticket to json for storage
-			var json = JsonConvert.SerializeObject(ticket);
-			match.Ticket = json;
+			match.Ticket = JsonConvert.SerializeObject(ticket);
 
 			match.HasRemindedUserPriorToDeparture = ticket.HasRemindedUserPriorToDeparture;
 			match.HasRemindedUserTicketIsValidButNotBeenActivated = ticket.HasRemindedUserTicketIsValidButNotBeenActivated;
@@ -178,8 +176,7 @@ namespace Wallet.Core.Services
 
 			foreach (var m in manifests)
 			{
-				var t = (Ticket) m;
-				tickets.Add(t);
+				tickets.Add((Ticket) m);
 			}
 
 			Predicate<Ticket> isCurrentPredicate = (t) => TicketStateManager.Instance.IsCurrentTicket(t);
@@ -242,8 +239,7 @@ namespace Wallet.Core.Services
             {
 			// return device name for logged in user
                 var user = GetUserAttributes(email);
-			    var name = user.DeviceName;
-			    return !String.IsNullOrEmpty(name);
+			    return !String.IsNullOrEmpty(user.DeviceName);
             }
             catch (Exception)
             {
@@ -300,8 +296,7 @@ namespace Wallet.Core.Services
             try
             {
                 var user = GetUserAttributes(email);
-                var p = user.Pin;
-                return !String.IsNullOrEmpty(p);
+                return !String.IsNullOrEmpty(user.Pin);
             }
             catch (Exception)
             {
@@ -336,8 +331,7 @@ namespace Wallet.Core.Services
 				}
 				else
 				{
-					var newAttributes = new UserAttributes { Email = email, FirstName = firstName, LastName = lastName, Title = title, IsLoggedIn = true };
-					_db.Insert(newAttributes);
+					_db.Insert(new UserAttributes { Email = email, FirstName = firstName, LastName = lastName, Title = title, IsLoggedIn = true });
 				}
 			}
 			catch (Exception)

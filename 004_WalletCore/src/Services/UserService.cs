@@ -29,8 +29,7 @@ namespace Wallet.Core.Services
         public async Task<DateTime> CheckTime()
         {
             string time = await _timeService.GetTime();
-            DateTime dateTime = DateTime.Parse(time);
-            return dateTime;
+            return DateTime.Parse(time);
         }
 
         public async Task<LoginResult> Login(string email, string password)
@@ -83,14 +82,12 @@ namespace Wallet.Core.Services
 
         public void AddPin(int[] pin)
         {
-            string text = PinToString(pin);
-            _databaseService.AddPin(Email, text);
+            _databaseService.AddPin(Email, PinToString(pin));
         }
 
         public bool LoginWithPin(int[] pin)
         {
-            string text = PinToString(pin);
-            return _databaseService.CheckPin(Email, text);
+            return _databaseService.CheckPin(Email, PinToString(pin));
         }
 
         public bool CheckDeviceName()
@@ -121,14 +118,12 @@ namespace Wallet.Core.Services
 
         public string GetDeviceName()
         {
-            UserAttributes ua = _databaseService.GetUserAttributes(Email);
-            return ua.DeviceName;
+            return _databaseService.GetUserAttributes(Email).DeviceName;
         }
 
         public string GetDeviceId()
         {
-            UserAttributes ua = _databaseService.GetUserAttributes(Email);
-            return ua.Guid;
+            return _databaseService.GetUserAttributes(Email).Guid;
         }
 
         public void RemovePin()
@@ -138,8 +133,7 @@ namespace Wallet.Core.Services
 
         public void SendFeedback(string name, string feedback)
         {
-            UserAttributes ua = _databaseService.GetUserAttributes(Email);
-            _feedbackService.SendEmail(feedback, ua);
+            _feedbackService.SendEmail(feedback, _databaseService.GetUserAttributes(Email));
         }
 
         private static string PinToString(int[] pin)

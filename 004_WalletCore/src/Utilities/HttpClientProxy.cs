@@ -29,13 +29,11 @@ namespace Wallet.Core.Utilities
 
             var content = new StringContent(input);
             content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
-            var  response = _client.PostAsync(uri, content);
-            return response;
+            return _client.PostAsync(uri, content);
         }
 
         public Task<HttpResponseMessage> PostAsyncEmail(Uri uri, EmailModel input)
         {
-            input.ToString();
             var content = new StringContent(JsonConvert.SerializeObject(input), Encoding.UTF8, "application/json");
             var request = new HttpRequestMessage(HttpMethod.Post, uri) { Content = content };
             request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));

@@ -10,8 +10,7 @@ namespace Wallet.Core.Utilities
         {
             try
             {
-                var response = JsonConvert.DeserializeObject<TicketResponse>(data);
-                return response;
+                return JsonConvert.DeserializeObject<TicketResponse>(data);
 
             }
             catch (JsonReaderException ex)
@@ -24,8 +23,7 @@ namespace Wallet.Core.Utilities
         {
             try
             {
-                var response = JsonConvert.DeserializeObject<LoginResponse>(data);
-                return response;
+                return JsonConvert.DeserializeObject<LoginResponse>(data);
             }
             catch(JsonReaderException ex)
             {
@@ -37,8 +35,7 @@ namespace Wallet.Core.Utilities
         {
             try
             {
-                var response = JsonConvert.DeserializeObject<SetDeviceResponse>(data);
-                return response;
+                return JsonConvert.DeserializeObject<SetDeviceResponse>(data);
             }
             catch (JsonReaderException ex)
             {

@@ -69,8 +69,6 @@ namespace Wallet.Core.Utilities
 		/// <param name="ticket">Ticket to check</param>
 		public bool IsPreviousTicket(Ticket ticket)
 		{
-			TicketState state = GetState(ticket);
-
 			return !IsCurrentTicket(ticket);
 		}
 
@@ -234,7 +232,7 @@ namespace Wallet.Core.Utilities
 		{
 			DateTime now = DateTime.Now;
 
-			return now >= ticket.TravelDateFrom.AddMinutes(-20) && now < ticket.TravelDateFrom ? true : false;
+			return now >= ticket.TravelDateFrom.AddMinutes(-20) && now < ticket.TravelDateFrom;
 		}
 
         private bool IsOneDayTicketInThePast(Ticket ticket)

@@ -1,4 +1,4 @@
-// Runs Wallet.Core's jobs against its server, as the app would. Start TicketApi first and point
+// Uses Wallet.Core against its server, as the app would. Start TicketApi first and point
 // the wallet at it as its HTTP proxy (see README):
 //   HTTP_PROXY=http://127.0.0.1:5080 dotnet run --project examples/Wallet -- EMAIL PASSWORD PIN DEVICE FEEDBACK DELAY SEARCH PNGFILE
 using System;
@@ -40,7 +40,7 @@ namespace WalletExample
             var users = container.Resolve<IUserService>();
             var database = container.Resolve<IDatabaseService>();
 
-            // J1 login
+            // login
             var login = await users.Login(email, password);
             Console.WriteLine($"Login {email}: {login}");
             if (login != LoginResult.Success)
@@ -50,12 +50,12 @@ namespace WalletExample
             var user = database.GetUserAttributes(email);
             Console.WriteLine($"Stored user: {user.Title} {user.FullName}, logged in: {database.GetLoggedInUser()}");
 
-            // J3 device
+            // device
             Console.WriteLine($"Device registered: {users.CheckDeviceName()}");
             var added = await users.AddDeviceName(Guid.NewGuid().ToString(), device);
             Console.WriteLine($"Add device '{device}': {added}; name {users.GetDeviceName()}, id {users.GetDeviceId()}, registered: {users.CheckDeviceName()}");
 
-            // J2 PIN
+            // PIN
             var digits = pin.Select(c => c - '0').ToArray();
             try
             {
@@ -67,10 +67,10 @@ namespace WalletExample
                 Console.WriteLine($"PIN {pin} refused: {e.Message}");
             }
 
-            // J4 server time
+            // server time
             Console.WriteLine($"Server time: {await users.CheckTime():yyyy-MM-dd HH:mm:ss}");
 
-            // J10 feedback
+            // feedback
             var reply = await container.Resolve<IFeedbackService>().SendEmail(feedback, database.GetUserAttributes(email));
             Console.WriteLine($"Feedback sent, server replied: {reply}");
 
@@ -79,7 +79,7 @@ namespace WalletExample
             await Stations(search);
             Barcode(pngFile);
 
-            // J16 help content
+            // help content
             Console.WriteLine($"Help: {string.Join(" / ", HelpArticles.Title)} (Delay Repay copy in {DelayRepayCopy.htmlContent})");
 
             users.RemovePin();
@@ -95,12 +95,12 @@ namespace WalletExample
             var activation = container.Resolve<IActivationService>();
             var states = TicketStateManager.Instance;
 
-            // J5 load tickets
+            // load tickets
             MessagingCenter.Subscribe<TicketsLoadedNotification>(Notifications, "TicketsLoadedNotification", n => Console.WriteLine("Notification: tickets loaded"));
             var loaded = await repository.Initialise(email);
             Console.WriteLine($"Tickets loaded: {loaded}; current: {repository.AnyCurrent}, previous: {repository.AnyPrevious}");
 
-            // J7 state and J15 description of each ticket
+            // state and description of each ticket
             foreach (var (heading, tickets) in new[] { ("Current", repository.GetCurrentTickets()), ("Previous", repository.GetPreviousTickets()) })
             {
                 Console.WriteLine($"{heading} tickets:");
@@ -114,7 +114,7 @@ namespace WalletExample
                 }
             }
 
-            // J8 one monitoring pass
+            // one monitoring pass
             Subscribe<ScheduleLocalNotificationForDepartureNotification>();
             Subscribe<TicketWithin20MinutesOfDepartureNotification>();
             Subscribe<TicketValidButHasNotBeenActivatedNotification>();
@@ -123,7 +123,7 @@ namespace WalletExample
             Console.WriteLine("Monitoring pass:");
             states.MonitorEmail(email);
 
-            // J9 Delay Repay
+            // Delay Repay
             var claimable = repository.GetDelayRepayTickets();
             Console.WriteLine($"Delay Repay tickets: {string.Join(", ", claimable.Select(t => $"{t.IssuerRef} ({t.BookingRef})"))}");
             if (claimable.Any())
@@ -136,7 +136,7 @@ namespace WalletExample
 
         private static async Task Security()
         {
-            // J11 watermark seeds and J12 security colours
+            // watermark seeds and security colours
             var seeds = TinyIoCContainer.Current.Resolve<ISeedService>();
             Console.WriteLine($"Seeds loaded: {await seeds.Initialise()}");
             var seed = seeds.GetCurrentSeed();
@@ -149,7 +149,7 @@ namespace WalletExample
 
         private static async Task Stations(string search)
         {
-            // J13 stations
+            // stations
             var stations = TinyIoCContainer.Current.Resolve<IStationService>();
             Console.WriteLine($"Stations loaded: {await stations.Initialise()}; {stations.GetStations().Count} stations");
             Console.WriteLine($"Stations matching '{search}': {string.Join(", ", stations.GetStations(search).Select(s => $"{s.Name} ({s.Code})"))}");
@@ -157,7 +157,7 @@ namespace WalletExample
 
         private static void Barcode(string pngFile)
         {
-            // J14 Aztec barcode
+            // Aztec barcode
             var ticket = TinyIoCContainer.Current.Resolve<ITicketRepository>().GetTickets().FirstOrDefault();
             if (ticket == null)
             {
